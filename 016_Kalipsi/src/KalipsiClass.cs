@@ -1,0 +1,142 @@
+#region
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+#endregion
+
+namespace Kalipsi
+{
+    /// <summary>
+    /// The COM-visible entry points that the host calls.
+    /// </summary>
+    public interface IKalipsi
+    {
+        void RunGeneralSettingsDialog();
+        void RunConturSettings();
+        void RunEditPointDescriptionSettings(ref double x, ref double y, ref double h, ref IntPtr sx, ref IntPtr sy, ref IntPtr sh, int parentID);
+        void GetKalipsiLayer(ref int layerId);
+        void GetKalipsiID(ref int layerId);
+        void EditOptions(int KalipsiID);
+    }
+
+    /// <summary>
+    /// The fixed Guid keeps the COM registration stable; the host binds to it.
+    /// </summary>
+    [Guid("B04B4F24-6261-46C1-A308-8A4EB64EFD98")]
+    public class KalipsiClass : IKalipsi
+    {
+        public static int kalipsiID = -1;
+        public static int actContour;
+        public static int actProfItem;
+        public static int profItemCount;
+        public static int kalipsiLayerID;
+        public static bool changed;
+        public static bool startup;
+        public static string KalipsiLayerName;
+
+        /// <summary>
+        /// Never assigned in this class, so JaldaRaModule stays zero unless it is set elsewhere.
+        /// </summary>
+        private static IntPtr _CallersHandler;
+
+        public static IntPtr JaldaRaModule
+        {
+            get { return _CallersHandler; }
+        }
+
+        public void RunGeneralSettingsDialog()
+        {
+            // Undo is switched off while the dialog runs and switched back on only on Cancel.
+            JaldaraXP.SwUndo(0);
+            var asdf = new tsGeneralSettingsForm();
+
+            if (asdf.ShowDialog() == DialogResult.Cancel)
+            {
+                JaldaraXP.SwUndo(1);
+                return;
+            }
+
+            // The host returns updated XML in sdata, which is parsed before the IDs are copied
+            // out.
+            int ret = JaldaraXP.DrawREBounds(false, ref tsGeneralSettingsForm.sdata);
+            tsGeneralSettingsForm.kdata.FromXML(tsGeneralSettingsForm.sdata);
+
+            kalipsiID = tsGeneralSettingsForm.kdata.kalipsiID;
+            profItemCount = tsGeneralSettingsForm.kdata.profItemCount;
+            kalipsiLayerID = tsGeneralSettingsForm.kdata.KalipsiLayerId;
+
+            JaldaraXP.ReDraw(0);
+        }
+
+        public void RunConturSettings()
+        {
+            var contr = new tsContourSettings();
+            contr.ShowDialog();
+        }
+
+        /// <summary>
+        /// The three pointers are freed by fromJaldaRa, so the host must allocate them with the
+        /// COM task allocator and must not reuse them afterwards.
+        /// </summary>
+        public void RunEditPointDescriptionSettings(ref double x, ref double y, ref double h, ref IntPtr bsx, ref IntPtr bsy, ref IntPtr bsh, int parentID)
+        {
+            //olvasás jaldara-ból marshaled formátumból 
+            var sx = JaldaraXP.fromJaldaRa(bsx);
+            var sy = JaldaraXP.fromJaldaRa(bsy);
+            var sh = JaldaraXP.fromJaldaRa(bsh);
+
+            var tsDescriptionSettingsForm = new tsDescriptionSettings(ref x, ref y, ref h, ref sx, ref sy, ref sh);
+            if (tsDescriptionSettingsForm.ShowDialog() == DialogResult.OK)
+            {
+                x = tsDescriptionSettingsForm.dialogx;
+                y = tsDescriptionSettingsForm.dialogy;
+                h = tsDescriptionSettingsForm.dialogh;
+                // Only the local strings change here; the host receives the edited names through
+                // the call below, not through the ref pointers.
+                sx = tsDescriptionSettingsForm.dialogsx;
+                sy = tsDescriptionSettingsForm.dialogsy;
+                sh = tsDescriptionSettingsForm.dialogsh;
+
+                JaldaraXP.RunEditPointDescriptionSettings(tsDescriptionSettingsForm.cbReferalDescriptionState, kalipsiID, kalipsiLayerID, parentID, x, y, h, sx, sy, sh);
+            }
+        }
+
+        public void EditOptions(int KalipsiID)
+        {
+           
+                // startup is set and then cleared immediately, so it is false when the dialog
+                // opens.
+                startup = true;
+
+                startup = false;
+                actContour = 0;
+            
+            JaldaraXP.SwUndo(0);
+            var asdf = new tsGeneralSettingsForm(tsGeneralSettingsForm.sdata);
+            asdf.btUpdate.Visible = true;
+            if (asdf.ShowDialog() == DialogResult.Cancel)
+            {
+                JaldaraXP.SwUndo(1);
+                return;
+            }
+            // The settings are saved before Update, which sends the same string again.
+            JaldaraXP.SaveVariables(ref tsGeneralSettingsForm.sdata);
+            JaldaraXP.Update(tsGeneralSettingsForm.sdata);
+
+        }
+
+
+        public void GetKalipsiLayer(ref int layerId)
+        {
+            layerId = kalipsiLayerID;
+        }
+
+        public void GetKalipsiID(ref int kalipsiid)
+        {
+            kalipsiid = kalipsiID;
+        }
+    }
+}

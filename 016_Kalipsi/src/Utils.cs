@@ -1,0 +1,9 @@
+namespace Kalipsi
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    class Utils
+    {
+    }
+}
