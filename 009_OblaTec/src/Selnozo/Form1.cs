@@ -98,7 +98,7 @@ namespace Selnozo
             InitializeComponent();
             string[] parts = ALData.ProjectProperties.ProjName.Split(new char[] { '\\' });
             string projektname = parts[parts.Length - 1].Split(new char[] { '.' })[0] + ".xls";
-            Form1.bookname = targetPath + "\\" + projektname;
+            Form1.bookname = Path.Combine(targetPath, projektname);
 
             pathLabel.Text = bookname;
         
