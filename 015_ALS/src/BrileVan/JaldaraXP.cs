@@ -3,7 +3,6 @@ namespace BrileVan
     using System;
     using System.Runtime.InteropServices;
     using Microsoft.Win32;
-    using SautinSoft.Document;
 
 
     public class JaldaraXP

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Threading;
 using BrileVan;
 using ALS.Render;
-using ALS.IO.Progress;
+using static ALS.IO.Progress;
 
 namespace ALS.Forms
 {
@@ -17,7 +17,7 @@ namespace ALS.Forms
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.ProgressBar pBarUpload;
 		private System.Windows.Forms.Button btnProgressCancel;
-		private TheaRender _tr;
+		private ALS.Render.TheaRender _tr;
 		private SendFilesData _progressData;
 		#endregion
 		#region Overloaded methods
@@ -76,7 +76,7 @@ namespace ALS.Forms
 		/// Only this constructor sets _tr; the Load handler dereferences _tr, so the parameterless
 		/// form cannot be shown without it.
 		/// </summary>
-		public ProgressForm(TheaRender tr)
+		public ProgressForm(ALS.Render.TheaRender tr)
 		{
 			//////////////////////////////////////////////////////////////////////////////////////////////////////
 			// Required method for Windows Form Designer support
@@ -131,7 +131,7 @@ namespace ALS.Forms
             _tr._progressWindow.Text = JaldaraXP.GetDlgString(7053);
             // The thread is stored on _tr so the Cancel handler can find and join it.
             _tr._workerThread = new System.Threading.Thread(
-                () => TheaRender.ThreadFunction(_tr, _progressData));
+                () => ALS.Render.TheaRender.ThreadFunction(_tr, _progressData));
             _tr._workerThread.Name = "Worker-Thread";
             _tr._workerThread.Start();
             // Wait a little bit for the worker thread to start to avoid a closing

@@ -27,8 +27,8 @@ namespace ALS.IO
         public static void AddSlashToPath(ref string strFolder)
         {
             // A null path throws here. An empty path becomes a lone backslash.
-            if (!strFolder.EndsWith(@"\"))
-                strFolder = strFolder + @"\";
+            if (!strFolder.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                strFolder = strFolder + Path.DirectorySeparatorChar;
         }
     }
 }

@@ -50,11 +50,11 @@ namespace ALS.IO
                     Registry reg = new Registry();
                     string strRootName = "JaldaRa.XP" + "2027";
                     reg.SetRoot(strRootName);
-                    string strCommonKeys = @"Software\NorlaFen";
+                    string strCommonKeys = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "NorlaFen");
                     string strLogFolder = (reg.GetValue("LogFolder", strCommonKeys) as string);
                     // If "LogFolder" is missing, strLogFolder is null and this throws; the empty
                     // catch then leaves _FilePath unchanged.
-                    Folder.AddSlashToPath(ref strLogFolder);
+                    Folder.CreateFolderAndAddSlashToPath(ref strLogFolder);
                     if (_FilePath.Length == 0) strLogFolder += "unnamed.net.log";
                     else
                     {

@@ -20,14 +20,14 @@ namespace ALS.Net
         }
 
         /// <summary>
-        /// The full identifier is exactly 29 ASCII characters, which matches _Length. Receive reads
+        /// The full identifier is exactly 30 ASCII characters, which matches _Length. Receive reads
         /// that fixed number of bytes.
         /// </summary>
         private const string _ID = "Galvarix packet v 1.0 20110323";
         private const string _IDBase = "Galvarix packet v 1.0 ";
         private const string _ID10 = "20110323";
         private const string _ID11 = "110609";
-        private const int _Length = 29;
+        private const int _Length = 30;
 
         public static string ID
         {

@@ -2,7 +2,6 @@ using System;
 using System.Net.Sockets;
 using ALS.IO;
 using ALS.Extensions;
-using ALS.Process;
 using System.Threading;
 
 namespace ALS.Net

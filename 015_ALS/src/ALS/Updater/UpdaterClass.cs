@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Collections.Specialized;
 using System.Net;
 using System.Web;
-using SautinSoft.Document;
 using System.Threading;
 
 namespace ALS.Updater
@@ -212,7 +211,7 @@ namespace ALS.Updater
             isPROJECTUploadCompatible &= args[2] == "-projectpath";          //Ez meg!
             // The project copy sits next to args[3] as "CRASH" plus the extension of args[3], e.g.
             // "d:\p\demo.dwg" gives "d:\p\CRASH.dwg".
-            string projectPath = Path.GetDirectoryName(args[3]) + "\\CRASH" + fileExtension;   //pl. demo_text.dwg lesz a fájl neve
+            string projectPath = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "CRASH" + fileExtension;   //pl. demo_text.dwg lesz a fájl neve
             isPROJECTUploadCompatible &= File.Exists(projectPath);                //File létezik?
 
             //Ez a rész a AL Import support feltöltéséért felelős
@@ -222,7 +221,7 @@ namespace ALS.Updater
             //Ez a rész a AL támogatási feltöltéséért felelős
             isUPLOADUploadCompatible &= args[0] == "-upload";               // Ha ez a kulcsszó van
             isUPLOADUploadCompatible &= args[2] == "-projectpath";          //Ez meg!
-            string uploadPath = Path.GetDirectoryName(args[3]) + "\\UPLOADFILE" + fileExtension;   //pl. demo_text.dwg lesz a fájl neve
+            string uploadPath = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "UPLOADFILE" + fileExtension;   //pl. demo_text.dwg lesz a fájl neve
             // A file name of "0" in args[3] means no support file was chosen, so its existence is
             // not required for this mode.
             if (Path.GetFileName(args[3]) != "0")
@@ -236,7 +235,7 @@ namespace ALS.Updater
             if (isPROJECTUploadCompatible == true)
             {
                 //AL projekt feltöltése
-                string remoteProjectPath = Path.GetDirectoryName(args[3]) + "\\" + args[1] + fileExtension;    //AL számítógépében, pl. "d:\valaminem\tobbkarakterrel\demo_text.txt"
+                string remoteProjectPath = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + args[1] + fileExtension;    //AL számítógépében, pl. "d:\valaminem\tobbkarakterrel\demo_text.txt"
                 string uploadConnectionUrl = aLDefServer + "/crash";
 
                 FTPUploader.ProgressForm pr = new FTPUploader.ProgressForm(uploadConnectionUrl, userName, userPass, protocol, true, true);
@@ -248,7 +247,7 @@ namespace ALS.Updater
             else if (isIMPORTFILEUploadCompatible == true)
             {
                 //AL import fájl feltöltése
-                string remoteProjectPath = Path.GetDirectoryName(args[3]) + "\\" + args[1] + fileExtension;    //AL számítógépében, pl. "d:\valaminem\tobbkarakterrel\demo_text.txt"
+                string remoteProjectPath = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + args[1] + fileExtension;    //AL számítógépében, pl. "d:\valaminem\tobbkarakterrel\demo_text.txt"
                 string uploadConnectionUrl = aLDefServer + "/crash";
 
                 FTPUploader.ProgressForm pr = new FTPUploader.ProgressForm(uploadConnectionUrl, userName, userPass, protocol, true, true);
@@ -282,48 +281,48 @@ namespace ALS.Updater
                     string dest;
                     if (needSCR == "1")
                     {
-                        if (File.Exists(Path.GetDirectoryName(args[3]) + "\\IMAGE.BMP"))
+                        if (File.Exists(Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "IMAGE.BMP"))
                         {
-                            dest = Path.GetDirectoryName(args[3]) + "\\IMAGE.BMP";
-                            path = Path.GetDirectoryName(args[3]) + "\\" + g.ToString().ToUpper() + ".BMP";
+                            dest = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "IMAGE.BMP";
+                            path = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + g.ToString().ToUpper() + ".BMP";
                             FTPUploader.ProgressForm.AddFileForUpload(dest, path);
                         }
                     }
                     if (needSYSDATA == "1")
                     {
-                        if (File.Exists(Path.GetDirectoryName(args[3]) + "\\INFO.TXT"))
+                        if (File.Exists(Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "INFO.TXT"))
                         {
-                            dest = Path.GetDirectoryName(args[3]) + "\\INFO.TXT";
-                            path = Path.GetDirectoryName(args[3]) + "\\" + g.ToString().ToUpper() + ".TXT";
+                            dest = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "INFO.TXT";
+                            path = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + g.ToString().ToUpper() + ".TXT";
                             FTPUploader.ProgressForm.AddFileForUpload(dest, path);
                         }
 
                     }
                     //1 fájl upload ha kérte
-                    if (Path.GetFileName(args[3]) != "0" && File.Exists(Path.GetDirectoryName(args[3]) + "\\UPLOADFILE" + Path.GetExtension(args[3])))
+                    if (Path.GetFileName(args[3]) != "0" && File.Exists(Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "UPLOADFILE" + Path.GetExtension(args[3])))
                     {
                         string extension = Path.GetExtension(args[3]);
-                        dest = Path.GetDirectoryName(args[3]) + "\\UPLOADFILE" + extension;
+                        dest = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "UPLOADFILE" + extension;
                         // A ".TXT" support file gets a "(1)" suffix so it does not take the same
                         // remote name as INFO.TXT, which is uploaded as GUID.TXT. The check is
                         // case-sensitive, so ".txt" gets no suffix.
-                        path = Path.GetDirectoryName(args[3]) + "\\" + g.ToString().ToUpper() + (extension == ".TXT" ? "(1)" : "") + extension;
+                        path = Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + g.ToString().ToUpper() + (extension == ".TXT" ? "(1)" : "") + extension;
                         FTPUploader.ProgressForm.AddFileForUpload(dest, path);
                     }
                     // The local IMAGE.BMP, INFO.TXT and UPLOADFILE copies are deleted only after
                     // the dialog closes, whether or not the transfer succeeded.
                     pr.ShowDialog();
-                    if (File.Exists(Path.GetDirectoryName(args[3]) + "\\UPLOADFILE" + Path.GetExtension(args[3])))
+                    if (File.Exists(Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "UPLOADFILE" + Path.GetExtension(args[3])))
                     {
-                        File.Delete(Path.GetDirectoryName(args[3]) + "\\UPLOADFILE" + Path.GetExtension(args[3]));
+                        File.Delete(Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "UPLOADFILE" + Path.GetExtension(args[3]));
                     }
-                    if (File.Exists(Path.GetDirectoryName(args[3]) + "\\INFO.TXT"))
+                    if (File.Exists(Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "INFO.TXT"))
                     {
-                        File.Delete(Path.GetDirectoryName(args[3]) + "\\INFO.TXT");
+                        File.Delete(Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "INFO.TXT");
                     }
-                    if (File.Exists(Path.GetDirectoryName(args[3]) + "\\IMAGE.BMP"))
+                    if (File.Exists(Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "IMAGE.BMP"))
                     {
-                        File.Delete(Path.GetDirectoryName(args[3]) + "\\IMAGE.BMP");
+                        File.Delete(Path.GetDirectoryName(args[3]) + Path.DirectorySeparatorChar + "IMAGE.BMP");
                     }
                 }
                 //4. Progress.IsSuccessful==True -> successUpload=1

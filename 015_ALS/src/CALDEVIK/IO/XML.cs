@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 
-namespace CALDEVIK.IO
+namespace ALS.IO
 {
 	public class XML
 	{
@@ -53,13 +53,13 @@ namespace CALDEVIK.IO
 			catch (System.Net.Sockets.SocketException ex)
 			{
 				string msg = "CALDEVIK.IO.XML.ObjectToUTF8String:SocketException";
-				CALDEVIK.IO.Log.Error(msg + ex.Message, true);
+				ALS.IO.Log.Error(msg + ex.Message, true);
 				return (string.Empty);
 			}
 			catch (Exception ex)
 			{
 				string msg = "CALDEVIK.IO.XML.ObjectToUTF8String:Exception";
-				CALDEVIK.IO.Log.Error(msg + ex.Message, true);
+				ALS.IO.Log.Error(msg + ex.Message, true);
 				return (string.Empty);
 			}
 		}
@@ -90,14 +90,14 @@ namespace CALDEVIK.IO
 			catch (System.Net.Sockets.SocketException ex)
 			{
 				string msg = "CALDEVIK.IO.XML.StringToObject:SocketException";
-				CALDEVIK.IO.Log.Error(msg + ex.Message, true);
+				ALS.IO.Log.Error(msg + ex.Message, true);
 				o = null;
 				return (false);
 			}
 			catch (Exception ex)
 			{
 				string msg = "CALDEVIK.IO.XML.StringToObject:Exception";
-				CALDEVIK.IO.Log.Error(msg + ex.Message, true);
+				ALS.IO.Log.Error(msg + ex.Message, true);
 				o = null;
 				return (false);
 			}

@@ -6,10 +6,10 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 
-namespace CALDEVIK.Render
+namespace ALS.Render
 {
-	using CALDEVIK.Forms;
-	using CALDEVIK.Net;
+	using ALS.Forms;
+	using ALS.Net;
 
 
   public class TheaRenderBase
@@ -74,7 +74,7 @@ namespace CALDEVIK.Render
 			set
 			{
 				this._strRenderProjectFolder = value;
-				CALDEVIK.IO.Folder.CreateFolderAndAddSlashToPath(ref this._strRenderProjectFolder);
+				ALS.IO.Folder.CreateFolderAndAddSlashToPath(ref this._strRenderProjectFolder);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace CALDEVIK.Render
 		/// Each step runs only while _lResult is still 0, so the first failing step's code is kept
 		/// and every later step is skipped. A user cancel gives -100.
 		/// </summary>
-		public static void ThreadFunction(TheaRender tr, CALDEVIK.IO.Progress.SendFilesData d)
+		public static void ThreadFunction(TheaRender tr, ALS.IO.Progress.SendFilesData d)
 		{
 			tr._lResult = 0;
 
@@ -172,11 +172,11 @@ namespace CALDEVIK.Render
 
 
 				if (0 == tr._lResult)
-					CALDEVIK.IO.Log.Warning("Project uploaded successfully: " + tr._strProjectID, CALDEVIK.IO.Log.Level.Maximal, true);
+					ALS.IO.Log.Warning("Project uploaded successfully: " + tr._strProjectID, ALS.IO.Log.Level.Maximal, true);
 				else
-					CALDEVIK.IO.Log.Error("Project uploaded failed: " + tr._strProjectID, true);
+					ALS.IO.Log.Error("Project uploaded failed: " + tr._strProjectID, true);
 			}
-			catch (CALDEVIK.system.UserCancelException)
+			catch (ALS.system.UserCancelException)
 			{
 				tr._lResult = -100;
 			}

@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-namespace CALDEVIK.Updater
+namespace ALS.Updater
 {
     public static class NativeMethodsTools
     {

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-namespace CALDEVIK.Updater
+namespace ALS.Updater
 {
 	internal static class NativeMethodsUser32
 	{
