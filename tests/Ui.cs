@@ -13,9 +13,9 @@ namespace Tests
     {
         /// <summary>
         /// Runs action on this thread; each window that opens meanwhile is handed once to onWindow,
-        /// and each message box is recorded (caption and text) and closed.
+        /// and each message box is recorded (caption and text) and answered.
         /// </summary>
-        public static List<string> Run(Action action, Action<Form> onWindow = null)
+        public static List<string> Run(Action action, Action<Form> onWindow = null, DialogResult answer = DialogResult.OK)
         {
             var messages = new List<string>();
             var seen = new HashSet<Form>();
@@ -28,7 +28,7 @@ namespace Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         messages.Add(f.Text + ": " + Field(f, "msgbox_text"));
-                        f.Close();
+                        f.DialogResult = answer;
                     }
                     else if (onWindow != null) f.BeginInvoke(onWindow, f); // after this tick, so that ticks go on in its dialogs
                 }
