@@ -62,6 +62,13 @@ namespace Tests
         public static string Data(string name) =>
             Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "tests", "data", name);
 
+        /// <summary>Writes an executable shell script.</summary>
+        public static void Script(string path, string body)
+        {
+            File.WriteAllText(path, "#!/bin/sh\n" + body + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + path).WaitForExit();
+        }
+
         public static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "suite-tests", Guid.NewGuid().ToString("N"));

@@ -36,12 +36,12 @@ namespace StarterApp
 			{
 				// A failed update is not fatal: it is logged, then the main binary is started
 				// directly.
-				ALS.IO.Log.Warning(e.Message, ALS.IO.Log.Level.MAJOR, true);
+				ALS.IO.Log.Warning(e.Message, ALS.IO.Log.Level.Maximal, true);
 
 				string str = "";
 
 				//search for jaldaraxp executable
-				DirectoryInfo d = new DirectoryInfo(Application.StartupPath + @"\");
+				DirectoryInfo d = new DirectoryInfo(Application.StartupPath + Path.DirectorySeparatorChar);
 				FileInfo[] fins = d.GetFiles("jaldaraxp*.bin");
 				if (fins.Length > 0)
 				{
