@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ALS_2._0.Utilities;
 using ALS_2._0.FTPUploader;
 using BrileVan;
 namespace BrileVan

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using CommonUtils;
-using ALS_2._0.Utilities;
 using ALS_2._0.FTPUploader;
 using BrileVan;
 namespace BrileVan
@@ -17,7 +15,7 @@ namespace BrileVan
             // by the time the form runs.
             JaldaraXP.JaldaRaModule = Interop.GetModuleHandle(null);
 
-            FTPUploader.ProgressForm f = new FTPUploader.ProgressForm(file, serverAddr, username, passw, false, true);
+            FTPUploader.ProgressForm f = new FTPUploader.ProgressForm(file, serverAddr, username, passw, "ftp", true);
             if (modal)
                 f.ShowDialog();
             else

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using CommonUtils;
-using ALS_2._0.Utilities;
 using ALS_2._0.FTPUploader;
 using BrileVan;
 namespace BrileVan

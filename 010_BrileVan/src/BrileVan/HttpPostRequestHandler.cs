@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using ALS.Logging;
 using ALS.Net;
 
 namespace BrileVan

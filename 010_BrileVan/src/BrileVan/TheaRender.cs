@@ -1,6 +1,4 @@
 using System.Runtime.InteropServices;
-using CommonUtils;
-using Environment = ALS.System.Environment;
 
 namespace BrileVan
 {

@@ -1,7 +1,6 @@
 using System.IO;
 using System.IO.Compression;
 using System.Runtime.InteropServices;
-using ALS.Logging;
 
 namespace BrileVan
 {

@@ -69,9 +69,9 @@ namespace FTPUploader
         {
             _downloadFolder = path;
 
-            if(_downloadFolder.LastIndexOf('\\') != _downloadFolder.Length - 1)
+            if(_downloadFolder.LastIndexOf(System.IO.Path.DirectorySeparatorChar) != _downloadFolder.Length - 1)
             {
-                _downloadFolder += "\\";
+                _downloadFolder += System.IO.Path.DirectorySeparatorChar;
             }
         }
         /// <summary>
@@ -141,7 +141,7 @@ namespace FTPUploader
                 return;
             pForm.up = new FTPUploader();
             //wenn keine Dateiliste vorbereitet ist, wird die einzelne Datei übertragen
-            if (_Preparedfiles == null)
+            if (_Preparedfiles == null || _Preparedfiles.Count == 0)
             {
                 Dictionary<string, string> dic = new Dictionary<string, string>();
                 dic.Add(_filePath, _filePath);
