@@ -77,10 +77,8 @@ namespace ALS.Extensions
                         return offset;
 
                     bytesRead = 0;
-                    // TimeSpan.Seconds is only the seconds component (0 to 59) and drops
-                    // fractions, so a 1500 ms wait counts as 1000 here. ReceiveTimeout is in
-                    // milliseconds.
-                    if ((System.DateTime.Now - timer).Seconds * 1000 > sock.ReceiveTimeout)
+                    // ReceiveTimeout is in milliseconds; 0 means no timeout.
+                    if (sock.ReceiveTimeout > 0 && (System.DateTime.Now - timer).TotalMilliseconds > sock.ReceiveTimeout)
                     {
                         return offset; // timeout
                     }

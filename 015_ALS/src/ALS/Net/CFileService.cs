@@ -148,7 +148,7 @@ namespace ALS.Net
             foreach (DirectoryInfo DI in arrDI)
             {
                 // This relies on the WorkingFolder setter having added a trailing slash.
-                string strFileName = m_WorkingFolder + DI.Name + "\\project.xml";
+                string strFileName = m_WorkingFolder + DI.Name + Path.DirectorySeparatorChar + "project.xml";
                 FileInfo[] arrFI = DI.GetFiles();
                 if (DI.Name.IndexOf("{") != -1)
                 {

@@ -67,7 +67,7 @@ namespace ALS.Net
         }
         public String GetProjectFile()
         {
-            return WorkingFolder + "\\project.xml";
+            return WorkingFolder + System.IO.Path.DirectorySeparatorChar + "project.xml";
         }
 
         public bool WriteToFile()

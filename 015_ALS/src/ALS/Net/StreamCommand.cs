@@ -73,7 +73,7 @@ namespace ALS.Net
         {
             _Registry.SetRoot(strRoot);
 
-            var path = _Registry.GetValue("LogFolder", "\\Log") as string;
+            var path = _Registry.GetValue("LogFolder", Path.DirectorySeparatorChar + "Log") as string;
             Folder.CreateFolderAndAddSlashToPath(ref path);
             var szFile = _Registry.GetValue("LogFilePrefix", "") as string;
             szFile += "_";
@@ -122,8 +122,8 @@ namespace ALS.Net
             {
                 System.IO.Directory.CreateDirectory(strFolder);
             }
-            if (!strFolder.EndsWith("\\"))
-                strFolder += '\\';
+            if (!strFolder.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                strFolder += Path.DirectorySeparatorChar;
         }
 
         public ReturnCodes Connect(string strServer, int nPort)
@@ -806,7 +806,7 @@ namespace ALS.Net
         {
             int nFiles;
             ReturnCodes ret = Receive(out nFiles);
-            if (ret != ReturnCodes.OK && nFiles < 1)
+            if (ret != ReturnCodes.OK || nFiles < 1)
             {
                 Log.Error("StreamCommand.ReceiveFiles: invalid counter received!", true);
                 return ret;

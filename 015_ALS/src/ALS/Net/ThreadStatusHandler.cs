@@ -113,7 +113,8 @@ namespace ALS.Net
                 {
                     if (_Threads.Count == 0)
                     {
-                        Thread.Sleep(sleepTime);
+                        // Waits without holding the lock, so new connections can register.
+                        Monitor.Wait(_Threads, sleepTime);
                         continue;
                     }
                     // Collects the dead names first, because removing entries while enumerating
