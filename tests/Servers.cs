@@ -68,9 +68,10 @@ namespace Tests
         public Func<HttpListenerRequest, string> Reply = r => "";
         private readonly HttpListener _listener = new HttpListener();
 
-        public HttpStub()
+        /// <summary>anyHost: also answers requests for other host names, as an HTTP proxy gets them.</summary>
+        public HttpStub(bool anyHost = false)
         {
-            _listener.Prefixes.Add(Url);
+            _listener.Prefixes.Add(anyHost ? "http://*:" + Port + "/" : Url);
             _listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
         }

@@ -57,7 +57,7 @@ namespace AutoUpdateWrapper
 
 		public UpdateCheck(List<String> args=null)
 		{
-			FileStream fi = new FileStream(Path.GetTempPath() + "\\JaldaRa.XP.update.log", FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
+			FileStream fi = new FileStream(Path.Combine(Path.GetTempPath(), "JaldaRa.XP.update.log"), FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
 			Debug.Listeners.Clear();
 			Debug.Listeners.Add(new TextWriterTraceListener(fi));
 			Debug.AutoFlush = true;
@@ -92,8 +92,8 @@ namespace AutoUpdateWrapper
 
 			if (String.IsNullOrWhiteSpace(Properties.Settings.Default.LocalUpdateDataPath))
 			{
-				string UpdateDataPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\GalvaRix\\";
-				UpdateDataPath = UpdateDataPath + "JaldaRaXP" + currentALVersion + "\\AutoUpdate";
+				string UpdateDataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "GalvaRix");
+				UpdateDataPath = Path.Combine(UpdateDataPath, "JaldaRaXP" + currentALVersion, "AutoUpdate");
 				if (!Directory.Exists(UpdateDataPath))
 				{
 					Directory.CreateDirectory(UpdateDataPath);
@@ -187,7 +187,7 @@ namespace AutoUpdateWrapper
 			try // first try registry
 			{
 				RegistryKey reg = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\App Paths\\JaldaRaXP" + CurrentALVersion + ".exe");
-				RealExe = reg.GetValue("Path").ToString() + "Exe\\JaldaRaXP" + CurrentALVersion + ".bin";
+				RealExe = Path.Combine(reg.GetValue("Path").ToString(), "Exe", "JaldaRaXP" + CurrentALVersion + ".bin");
 			}
 			catch // if that fails, try current executing file and change extension to "bin"
 			{
@@ -250,7 +250,7 @@ namespace AutoUpdateWrapper
 			List<string> includedPatches = new List<string>();
 			try
 			{
-				string xml = Properties.Settings.Default.LocalUpdateDataPath + "\\IncludedPatches.xml";
+				string xml = Path.Combine(Properties.Settings.Default.LocalUpdateDataPath, "IncludedPatches.xml");
 				string file_includedPatches = "";
 				if (File.Exists(xml))
 				{
@@ -283,7 +283,7 @@ namespace AutoUpdateWrapper
 
 
 			// Get Data from local saved Updatefile -> currently Installed Patches
-			string fileLocal = Properties.Settings.Default.LocalUpdateDataPath + "\\updates.xml";
+			string fileLocal = Path.Combine(Properties.Settings.Default.LocalUpdateDataPath, "updates.xml");
 			string strLocal = "";
 			if (File.Exists(fileLocal))
 			{
@@ -396,7 +396,7 @@ namespace AutoUpdateWrapper
 		{
 			if (fileName == null)
 			{
-				fileName = Properties.Settings.Default.LocalUpdateDataPath + "\\updates.xml";
+				fileName = Path.Combine(Properties.Settings.Default.LocalUpdateDataPath, "updates.xml");
 			}
 
 			string strOut = "<JaldaRaXPUpdateData>\n\t<Patches>\n";

@@ -130,7 +130,7 @@ namespace AutoUpdateWrapper
             if (LocalFileName == patchinfo.defaultStringValue)
             {
                 String fName = Path.GetFileName(DownloadURL.AbsolutePath);
-                LocalFileName = Settings.Default.LocalUpdateDataPath + "\\DownloadedUpdates\\" + fName;
+                LocalFileName = Path.Combine(Settings.Default.LocalUpdateDataPath, "DownloadedUpdates", fName);
             }
             Parameters = patchinfo.SelectSingleNode("Parameters").Value;
             IsDownloaded = patchinfo.SelectSingleNode("IsDownloaded").ValueAsBoolean;
@@ -284,20 +284,20 @@ namespace AutoUpdateWrapper
                 }
                 if (Directory.Exists(outDir))
                 {
-                    if (Directory.Exists(outDir + "\\$commonappdatadir$"))
+                    if (Directory.Exists(Path.Combine(outDir, "$commonappdatadir$")))
                     {
                         UpdateCheck uc = new UpdateCheck(null);
-                        CopyFolder(outDir + "\\$commonappdatadir$", System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "\\GalvaRix\\JaldaRaXP" + uc.CurrentALVersion + "\\");
+                        CopyFolder(Path.Combine(outDir, "$commonappdatadir$"), Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), "GalvaRix", "JaldaRaXP" + uc.CurrentALVersion));
                     }
-                    if (Directory.Exists(outDir + "\\$userappdatadir$"))
+                    if (Directory.Exists(Path.Combine(outDir, "$userappdatadir$")))
                     {
                         UpdateCheck uc = new UpdateCheck(null);
-                        CopyFolder(outDir + "\\$userappdatadir$", System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\GalvaRix\\JaldaRaXP" + uc.CurrentALVersion + "\\");
+                        CopyFolder(Path.Combine(outDir, "$userappdatadir$"), Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "GalvaRix", "JaldaRaXP" + uc.CurrentALVersion));
                     }
-                    if (Directory.Exists(outDir + "\\$userdocs$"))
+                    if (Directory.Exists(Path.Combine(outDir, "$userdocs$")))
                     {
                         UpdateCheck uc = new UpdateCheck(null);
-                        CopyFolder(outDir + "\\$userdocs$", System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "\\");
+                        CopyFolder(Path.Combine(outDir, "$userdocs$"), System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal));
                     }
                 }
                 SetInstalled();
