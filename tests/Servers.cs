@@ -35,11 +35,12 @@ namespace Tests
     sealed class FtpServer : IDisposable
     {
         public readonly string Root = Ui.TempDir();
-        public readonly int Port = Net.FreePort();
+        public readonly int Port;
         private readonly Process _process;
 
-        public FtpServer()
+        public FtpServer(int port = 0)
         {
+            Port = port == 0 ? Net.FreePort() : port;
             _process = Process.Start(new ProcessStartInfo("/usr/bin/python3",
                 $"-m pyftpdlib -i 127.0.0.1 -p {Port} -u user -P pass -d {Root} -w")
             { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
@@ -62,15 +63,16 @@ namespace Tests
     /// </summary>
     sealed class HttpStub : IDisposable
     {
-        public readonly int Port = Net.FreePort();
+        public readonly int Port;
         public readonly List<string> Requests = new List<string>();
         public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
         public Func<HttpListenerRequest, string> Reply = r => "";
         private readonly HttpListener _listener = new HttpListener();
 
         /// <summary>anyHost: also answers requests for other host names, as an HTTP proxy gets them.</summary>
-        public HttpStub(bool anyHost = false)
+        public HttpStub(bool anyHost = false, int port = 0)
         {
+            Port = port == 0 ? Net.FreePort() : port;
             _listener.Prefixes.Add(anyHost ? "http://*:" + Port + "/" : Url);
             _listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();

@@ -419,7 +419,7 @@ namespace UploadProjectCSharp
 
             // Uploading a copy lets the user keep working on the original while the transfer runs;
             // the copy is deleted when the worker completes.
-            string tmpUploadFile = Path.GetTempPath() + "\\" + Path.GetFileName( myUploadFile );
+            string tmpUploadFile = Path.Combine( Path.GetTempPath(), Path.GetFileName( myUploadFile ) );
             if ( File.Exists( tmpUploadFile ) ) File.Delete( tmpUploadFile );
 
             File.Copy( myUploadFile, tmpUploadFile, true );
@@ -522,9 +522,9 @@ namespace UploadProjectCSharp
         /// </summary>
         private void uploadProgress_RunWorkerCompleted( object sender, RunWorkerCompletedEventArgs e )
         {
-            if ( File.Exists( Path.GetTempPath() + "\\" + Path.GetFileName( myUploadFile ) ) )
+            if ( File.Exists( Path.Combine( Path.GetTempPath(), Path.GetFileName( myUploadFile ) ) ) )
             {
-                File.Delete( Path.GetTempPath() + "\\" + Path.GetFileName( myUploadFile ) );
+                File.Delete( Path.Combine( Path.GetTempPath(), Path.GetFileName( myUploadFile ) ) );
             }
             if ( uploadCanceled )
             {
