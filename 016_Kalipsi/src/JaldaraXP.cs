@@ -33,6 +33,8 @@ namespace Kalipsi
             {
                 // The handle comes from KalipsiClass; every lookup here depends on it.
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxKalipsiUpdateCOM");
 
                 // A missing export shows a message and skips the call instead of throwing.
@@ -60,6 +62,8 @@ namespace Kalipsi
             lock (_lockThis)
             {
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxKalipsiLoadVariablesCOM");
 
                 if (proc == IntPtr.Zero)
@@ -85,6 +89,8 @@ namespace Kalipsi
             lock (_lockThis)
             {
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxRunEditPointDescriptionSettings");
 
                 if (proc == IntPtr.Zero)
@@ -108,6 +114,8 @@ namespace Kalipsi
             lock (_lockThis)
             {
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxKalipsiContourSettings");
 
                 if (proc == IntPtr.Zero)
@@ -133,6 +141,8 @@ namespace Kalipsi
             lock (_lockThis)
             {
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxKalipsiSaveVariablesCOM");
 
                 if (proc == IntPtr.Zero)
@@ -157,6 +167,8 @@ namespace Kalipsi
             lock (_lockThis)
             {
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxRedraw");
 
                 if (proc == IntPtr.Zero) return;
@@ -176,6 +188,8 @@ namespace Kalipsi
             lock (_lockThis)
             {
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxKalipsiSwitchContourDescriptionCOM");
 
                 if (proc == IntPtr.Zero)
@@ -201,6 +215,8 @@ namespace Kalipsi
             lock (_lockThis)
             {
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxKalipsiSwitchPointNamesCOM");
 
                 if (proc == IntPtr.Zero)
@@ -222,6 +238,8 @@ namespace Kalipsi
             lock (_lockThis)
             {
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxKalipsiZoom");
 
                 if (proc == IntPtr.Zero)
@@ -247,6 +265,8 @@ namespace Kalipsi
             {
                 int ret = 0;
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return 0;
                 IntPtr proc = GetProcAddress(hModule, "AdxKalipsiDrawREBounds");
 
                 if (proc == IntPtr.Zero)
@@ -276,6 +296,8 @@ namespace Kalipsi
             lock (_lockThis)
             {
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return;
                 IntPtr proc = GetProcAddress(hModule, "AdxSwUndo");
 
                 if (proc == IntPtr.Zero) return;
@@ -296,6 +318,8 @@ namespace Kalipsi
             {
                 string ret;
                 IntPtr hModule = KalipsiClass.JaldaRaModule;
+                // No host module: no host call, the fallback is returned.
+                if (hModule == IntPtr.Zero) return "";
                 IntPtr proc = GetProcAddress(hModule, "AdxGetDlgString");
 
                 if (proc == IntPtr.Zero) return "";

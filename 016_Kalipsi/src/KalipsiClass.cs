@@ -38,7 +38,8 @@ namespace Kalipsi
         public static string KalipsiLayerName;
 
         /// <summary>
-        /// Never assigned in this class, so JaldaRaModule stays zero unless it is set elsewhere.
+        /// The host module, set by each COM entry below; zero means no host (then JaldaraXP calls
+        /// nothing and gives its fallbacks).
         /// </summary>
         private static IntPtr _CallersHandler;
 
@@ -47,8 +48,25 @@ namespace Kalipsi
             get { return _CallersHandler; }
         }
 
+        [DllImport("kernel32", EntryPoint = "GetModuleHandle", CharSet = CharSet.Auto)]
+        private static extern IntPtr GetModuleHandle(string lpModuleName);
+
+        /// <summary>The host process's module, or zero where kernel32 is absent.</summary>
+        private static void SetHostModule()
+        {
+            try
+            {
+                _CallersHandler = GetModuleHandle(null);
+            }
+            catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException)
+            {
+                _CallersHandler = IntPtr.Zero;
+            }
+        }
+
         public void RunGeneralSettingsDialog()
         {
+            SetHostModule();
             // Undo is switched off while the dialog runs and switched back on only on Cancel.
             JaldaraXP.SwUndo(0);
             var asdf = new tsGeneralSettingsForm();
@@ -73,6 +91,7 @@ namespace Kalipsi
 
         public void RunConturSettings()
         {
+            SetHostModule();
             var contr = new tsContourSettings();
             contr.ShowDialog();
         }
@@ -83,6 +102,7 @@ namespace Kalipsi
         /// </summary>
         public void RunEditPointDescriptionSettings(ref double x, ref double y, ref double h, ref IntPtr bsx, ref IntPtr bsy, ref IntPtr bsh, int parentID)
         {
+            SetHostModule();
             //olvasás jaldara-ból marshaled formátumból 
             var sx = JaldaraXP.fromJaldaRa(bsx);
             var sy = JaldaraXP.fromJaldaRa(bsy);
@@ -106,6 +126,7 @@ namespace Kalipsi
 
         public void EditOptions(int KalipsiID)
         {
+            SetHostModule();
            
                 // startup is set and then cleared immediately, so it is false when the dialog
                 // opens.
