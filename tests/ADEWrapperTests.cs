@@ -1,0 +1,41 @@
+using System.Globalization;
+using ADEWrapper;
+using Xunit;
+
+namespace Tests
+{
+    public class ADEWrapperTests
+    {
+        static readonly NumberFormatInfo Nfi = NumberFormatInfo.InvariantInfo;
+
+        [Fact]
+        public void LineLengthAndXmlRoundTrip()
+        {
+            var line = new ADEVirPrim("<VirPrim Kind=\"2\"><StartPoint x=\"1\" y=\"1\"/><EndPoint x=\"4\" y=\"5\"/></VirPrim>");
+            Assert.Equal(5.0, line.GetLength(), 9);
+            string xml = line.ToXML(Nfi);
+            Assert.Equal("<VirPrim Kind=\"2\"><StartPoint x=\"1\" y=\"1\" z=\"0\"/><EndPoint x=\"4\" y=\"5\" z=\"0\"/></VirPrim>", xml);
+            Assert.Equal(xml, new ADEVirPrim(xml).ToXML(Nfi));
+            var arc = new ADEVirPrim();
+            arc.CreateCircArc(2, 3, 4, 30, 60);
+            Assert.Equal(arc.ToXML(Nfi), new ADEVirPrim(arc.ToXML(Nfi)).Clone().ToXML(Nfi));
+        }
+
+        [Fact]
+        public void ArcThroughThreePoints()
+        {
+            // (5,2), (2,5), (-1,2) lie on the circle around (2,2) with radius 3, at 0°, 90° and 180°-ish.
+            var arc = new ADEVirPrim();
+            arc.CreateCircArc(new ADEPoint(5, 2), new ADEPoint(2 + 3 * 0.6, 2 + 3 * 0.8), new ADEPoint(2 - 3 * 0.6, 2 + 3 * 0.8));
+            Assert.Equal(2.0, arc.p1.X, 4);
+            Assert.Equal(2.0, arc.p1.Y, 4);
+            var xml = System.Xml.Linq.XElement.Parse(arc.ToXML(Nfi));
+            Assert.Equal(3.0, (double)xml.Attribute("Radius"), 4);
+            Assert.Equal(0.0, (double)xml.Attribute("StartAngle"), 3);
+            Assert.Equal(126.8699, (double)xml.Attribute("EndAngle"), 3);   // the sweep, counter-clockwise from the start
+            Assert.True(arc.IsPointOnPrim(new ADEPoint(2, 5)));
+            Assert.False(arc.IsPointOnPrim(new ADEPoint(2, -1)));   // on the circle, outside the sweep
+            Assert.False(arc.IsPointOnPrim(new ADEPoint(2, 9)));    // beyond the radius
+        }
+    }
+}
