@@ -48,14 +48,14 @@ namespace xlsExport
 
         /// <summary>
         /// Reuses the workbook's existing summary property sets where reading them succeeds. Where
-        /// reading throws, fresh sets are created and attached to the workbook, so the DocumentInfo
+        /// reading throws or finds none, fresh sets are created and attached to the workbook, so the DocumentInfo
         /// properties always have an object to write into.
         /// </summary>
         private void InitXLS()
         {
             try
             {
-                mDocSumInfo = mDocument.DocumentSummaryInformation;
+                mDocSumInfo = mDocument.DocumentSummaryInformation ?? throw new InvalidDataException("no document summary");
             }
             catch
             {
@@ -64,7 +64,7 @@ namespace xlsExport
             }
             try
             {
-                mSumInfo = mDocument.SummaryInformation;
+                mSumInfo = mDocument.SummaryInformation ?? throw new InvalidDataException("no summary");
             }
             catch
             {
@@ -147,8 +147,9 @@ namespace xlsExport
 
             // Rows below the source row move down by one first, so row + 1 is free for the new
             // row. Inserting after row 5 moves rows 6..LastRowNum to 7..LastRowNum+1 and then
-            // creates row 6.
-            sheet.ShiftRows(row + 1, sheet.LastRowNum, 1);
+            // creates row 6. With nothing below the source row there is nothing to move.
+            if (row + 1 <= sheet.LastRowNum)
+                sheet.ShiftRows(row + 1, sheet.LastRowNum, 1);
 
             IRow newRow = sheet.CreateRow(row + 1);
 

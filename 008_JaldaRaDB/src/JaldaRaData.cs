@@ -34,6 +34,9 @@ public class JaldaRaData {
 		/// and the reverse.
 		/// </summary>
 		Beam = 27,
+		ptRoomBook = RoomBook,
+		/// <summary>Floors are always read; asking for them changes nothing.</summary>
+		ptFloors = 0,
 	}
 
 	public enum RoomBookTypes {
@@ -64,6 +67,26 @@ public class JaldaRaData {
 		HeightCut0,
 		HeightCut1,
 		WainscotingBoundary,
+		// The names of the area lists the export carries, as the WoFlV report asks for them.
+		atNetto = General,
+		atPlus = FreePlus,
+		atPlusGrid = Niche,
+		atHalfBalcony = WoFlVDoor50,
+		atPlusOther = WoFlVDoor100,
+		atGrid = Column,
+		atMinusOther = FreeMinus,
+		atNettoExcl = HeightCut0,
+		atNettoExcl2 = HeightCut1,
+		atBalcony = WoFlVStair,
+		atTerrace = WoFlVStair_01_12,
+	}
+
+	/// <summary>The shape of an area item (RoomBookAreasRow.Type).</summary>
+	public enum AreaTypes {
+		atRectangle,
+		atTriangle,
+		atTriangleReal,
+		atAnyAngular,
 	}
 
 	public event ProgressEventHandler ProgressEvent;

@@ -119,7 +119,7 @@ namespace WoFlVReport
             pbExport.Style = ProgressBarStyle.Marquee;
             pbExport.MarqueeAnimationSpeed = 30;
             string tmpFile = Path.GetTempPath() + Path.GetRandomFileName();
-            string ShowIDs = System.Environment.GetFolderPath(Environment.SpecialFolder.SystemX86) + "\\ShowIDs.exe";
+            string ShowIDs = Path.GetFullPath(Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.SystemX86), "ShowIDs.exe"));
             if (!System.IO.File.Exists(ShowIDs))
             {
                 ComponentFactory.Krypton.Toolkit.KryptonMessageBox.Show("Fehler bei der Installation.\nBitte installieren Sie JaldaRa.XP erneut.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -373,7 +373,7 @@ namespace WoFlVReport
             int dataRow;
             // Non-living rooms go to separate sheets named after the flat with a suffix, either
             // grouped by kind or under one common suffix.
-            if (roomRow.Kind == (int)JaldaRaDB.JaldaRaData.RoomBookKinds.rbkLiving)
+            if (roomRow.Kind == (int)JaldaRaDB.JaldaRaData.RoomBookKind.Living)
                 dataRow = GetRoomSheetRow(roomRow.FlatName);
             else if (cbExportNonLiving.Checked)
             {
@@ -381,13 +381,13 @@ namespace WoFlVReport
                 {
                     switch (roomRow.Kind)
                     {
-                        case (int)JaldaRaDB.JaldaRaData.RoomBookKinds.rbkAccessory:
+                        case (int)JaldaRaDB.JaldaRaData.RoomBookKind.Auxiliary:
                             dataRow = GetRoomSheetRow(roomRow.FlatName + " - Zubehoerraum");
                             break;
-                        case (int)JaldaRaDB.JaldaRaData.RoomBookKinds.rbkStore:
+                        case (int)JaldaRaDB.JaldaRaData.RoomBookKind.Management:
                             dataRow = GetRoomSheetRow(roomRow.FlatName + " - Wirtschaftsraum");
                             break;
-                        case (int)JaldaRaDB.JaldaRaData.RoomBookKinds.rbkNone:
+                        case (int)JaldaRaDB.JaldaRaData.RoomBookKind.NonLiving:
                         default:
                             dataRow = GetRoomSheetRow(roomRow.FlatName + " - Kein Wohnraum");
                             break;
@@ -692,9 +692,8 @@ namespace WoFlVReport
 
             // The settings path depends on the version and project name read by ImportALData, so
             // it must be built after the import.
-            mSaveFileName = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\GalvaRix\\JaldaRaXP" + mALVersionString + "\\temp\\";
-            mSaveFileName += mAlData.GetProjectName() + "_pro\\";
-            mSaveFileName += "User\\woflvexportsettings.xml";
+            mSaveFileName = Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "GalvaRix", "JaldaRaXP" + mALVersionString, "temp",
+                mAlData.GetProjectName() + "_pro", "User", "woflvexportsettings.xml");
 
 
             clbFloors.Items.Clear();
@@ -720,11 +719,11 @@ namespace WoFlVReport
         private void FillTemplateBox()
         {
             cbTemplate.Items.Clear();
-            String templateFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\GalvaRix\\ExcelTemplates\\";
+            String templateFolder = Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "GalvaRix", "ExcelTemplates");
             ListItem newItem = new ListItem();
             newItem.Text = "Standard";
             newItem.Name = "Default";
-            newItem.Tag = Application.StartupPath + "\\WoFlV_Template.xls";
+            newItem.Tag = Path.Combine(Application.StartupPath, "WoFlV_Template.xls");
             cbTemplate.Items.Add(newItem);
             cbTemplate.SelectedItem = newItem;
 
