@@ -28,8 +28,15 @@ namespace CadHost
             object result = method.Invoke(method.IsStatic ? null : Activator.CreateInstance(type), arguments);
             if (method.ReturnType != typeof(void))
                 Console.WriteLine(result);
+            // Ends like a host process that is closed: without finalizing the objects the hosted
+            // classes still hold (a window left to a finalizer can hang Mono's shutdown).
+            Console.Out.Flush();
+            _exit(0);
             return 0;
         }
+
+        [System.Runtime.InteropServices.DllImport("libc")]
+        private static extern void _exit(int status);
 
         private static object Convert(string value, Type type)
         {
