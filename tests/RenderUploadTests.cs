@@ -44,8 +44,6 @@ namespace Tests
             {
                 k.SetValue("ServerAddress", "127.0.0.1");
                 k.SetValue("Serverport", _port);
-                // Without it (0: no timeout) a client whose server drops the connection waits for ever.
-                k.SetValue("TimeOut", 3000);
             }
         }
 
@@ -94,6 +92,15 @@ namespace Tests
                 Assert.Equal("<Scene><Camera /></Scene>", new StreamReader(gz).ReadToEnd());
             Assert.Contains("scene.xml", File.ReadAllText(Path.Combine(_work, "P1", "project.xml")));
             Assert.Equal(new byte[] { 1, 2, 3, 4 }, File.ReadAllBytes(Directory.GetFiles(Path.Combine(_work, "U1"), "wood.jpg*").Single()));
+        }
+
+        [Fact]
+        public void AFileTheServerCannotStoreGivesTheFileError()
+        {
+            var server = new RenderServer(_work);
+            Directory.Delete(server.TempFolder);
+            Listen(server);
+            Assert.Equal(-6, Upload(Project()));
         }
 
         [Fact]

@@ -72,8 +72,9 @@ namespace ALS.Extensions
                 else // Data is not ready. Check for valid connection and timeout error.
                 {
                     // A socket that is no longer connected ends the read early, and the caller
-                    // sees a short offset.
-                    if (!sock.Connected)
+                    // sees a short offset. Connected does not see the peer close: a socket that
+                    // polls readable with nothing to read has been closed by the peer.
+                    if (!sock.Connected || (sock.Poll(0, SelectMode.SelectRead) && sock.Available == 0))
                         return offset;
 
                     bytesRead = 0;
