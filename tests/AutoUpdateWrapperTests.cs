@@ -26,7 +26,6 @@ namespace Tests
         {
             _cadLog = Path.Combine(_install, "cad.log");
             Environment.SetEnvironmentVariable("CAD_STANDIN_LOG", _cadLog);
-            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + _server.Port);
             Directory.CreateDirectory(Path.Combine(_install, "Exe"));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DalveraBIM2027_LT.bin"), Path.Combine(_install, "Exe", "JaldaRaXP2027.bin"));
             using (RegistryKey k = Registry.LocalMachine.CreateSubKey(AppPath)) k.SetValue("Path", _install);
@@ -42,7 +41,6 @@ namespace Tests
         public void Dispose()
         {
             _server.Dispose();
-            Environment.SetEnvironmentVariable("http_proxy", null);
             Registry.LocalMachine.DeleteSubKeyTree(AppPath, false);
             Registry.CurrentUser.DeleteSubKeyTree(Screen, false);
             Registry.CurrentUser.DeleteSubKeyTree(Settings, false);
@@ -68,15 +66,21 @@ namespace Tests
         }
 
         /// <summary>Runs the wrapper; returns the titles of the windows it showed.</summary>
-        static string[] Start(params string[] args)
+        string[] Start(params string[] args)
         {
+            // Only the wrapper's own domain reads the proxy setting (each domain reads it once).
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + _server.Port);
             AppDomain domain = AppDomain.CreateDomain("JaldaRaXP2027.exe", null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
                 var run = (WrapperRun)domain.CreateInstanceAndUnwrap(typeof(WrapperRun).Assembly.FullName, typeof(WrapperRun).FullName);
                 return run.Main(args);
             }
-            finally { AppDomain.Unload(domain); }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Environment.SetEnvironmentVariable("http_proxy", null);
+            }
         }
 
         public class WrapperRun : MarshalByRefObject
