@@ -47,8 +47,8 @@ namespace Tests
             if (File.Exists(Path.Combine(Target, "wrapper-test.txt"))) File.Delete(Path.Combine(Target, "wrapper-test.txt"));
         }
 
-        static string PatchXml(string id, string mainVersion = "1.0.0.0") =>
-            $"<Patch ID=\"{id}\"><PatchType>1</PatchType><Mandatory>false</Mandatory><Version>1.0.0.1</Version>" +
+        static string PatchXml(string id, string mainVersion = "1.0.0.0", int type = 1) =>
+            $"<Patch ID=\"{id}\"><PatchType>{type}</PatchType><Mandatory>false</Mandatory><Version>1.0.0.1</Version>" +
             $"<Description>Vorlagen {id}</Description><LongText>Neue Vorlagen</LongText><InfoURL></InfoURL>" +
             "<DownloadURL>http://updates.vendor.example/_DUMP_/InstallXP2027/AutoUpdate/templates.zip</DownloadURL>" +
             "<ReleaseDate>2026-11-30</ReleaseDate>" + (mainVersion == null ? "<Dependencies>" : $"<Dependencies MainVersion=\"{mainVersion}\">") +
@@ -91,7 +91,7 @@ namespace Tests
                 var shown = new System.Collections.Generic.List<string>();
                 var thread = new Thread(() => Ui.Run(() => Ui.Call(typeof(UpdateCheck).Assembly.GetType("AutoUpdateWrapper.UpdateWrapper"), null, "Main", (object)args), f =>
                 {
-                    shown.Add(f.GetType().Name + ": " + string.Join(", ", f.Controls.OfType<ListView>().SelectMany(l => l.Items.Cast<ListViewItem>()).Select(i => i.Text)));
+                    shown.Add(f.GetType().Name + ": " + string.Join(", ", f.Controls.OfType<ListView>().SelectMany(l => l.Items.Cast<ListViewItem>()).Select(i => i.Text + " " + i.SubItems[2].Text)));
                     if (f is UpdateSelectDlg) ((Button)f.AcceptButton).PerformClick();
                 }));
                 thread.SetApartmentState(ApartmentState.STA);
@@ -114,9 +114,10 @@ namespace Tests
         [Fact]
         public void AZipPatchIsChosenDownloadedInstalledRecordedAndTheCadStarts()
         {
-            Offer(PatchXml("T-1"));
+            // A setup patch whose version the CAD binary already has (the stand-in's 0.0.0.0) counts as installed.
+            Offer(PatchXml("T-1"), PatchXml("S-1", type: 2).Replace("<Version>1.0.0.1</Version>", "<Version>0.0.0.0</Version>"));
             string[] shown = Start("a b.pro");
-            Assert.Contains("UpdateSelectDlg: Vorlagen T-1", shown);
+            Assert.Contains("UpdateSelectDlg: Vorlagen T-1 neu, Vorlagen S-1 installiert", shown);
             Assert.Equal("template", File.ReadAllText(Path.Combine(Target, "wrapper-test.txt")));
             Assert.Contains("<IsInstalled>true</IsInstalled>", File.ReadAllText(Path.Combine(_data, "updates.xml")));
             Assert.Equal(new[] { "a b.pro" }, CadArguments());
@@ -124,7 +125,7 @@ namespace Tests
             // Nothing new: the CAD starts at once; -showdialog still shows the selection.
             Assert.DoesNotContain(Start("a b.pro"), s => s.StartsWith("UpdateSelectDlg"));
             Assert.Equal(new[] { "a b.pro" }, CadArguments());
-            Assert.Contains("UpdateSelectDlg: Vorlagen T-1", Start("-showdialog", "x.pro"));
+            Assert.Contains("UpdateSelectDlg: Vorlagen T-1 installiert, Vorlagen S-1 installiert", Start("-showdialog", "x.pro"));
             Assert.Equal(new[] { "x.pro" }, CadArguments());
         }
 
