@@ -103,13 +103,7 @@ namespace Tests
             }
         }
 
-        string[] CadArguments()
-        {
-            for (int i = 0; i < 100 && !File.Exists(_cadLog); i++) Thread.Sleep(50);
-            string[] args = File.ReadAllLines(_cadLog);
-            File.Delete(_cadLog);
-            return args;
-        }
+        string[] CadArguments() => Ui.CadArguments(_cadLog);
 
         [Fact]
         public void AZipPatchIsChosenDownloadedInstalledRecordedAndTheCadStarts()

@@ -29,11 +29,7 @@ namespace Tests
         static void Start(params string[] args) =>
             Ui.Call(System.Reflection.Assembly.Load("StarterApp").GetType("StarterApp.StarterApp"), null, "Main", (object)args);
 
-        string[] CadArguments()
-        {
-            for (int i = 0; i < 100 && !File.Exists(_cadLog); i++) Thread.Sleep(50);
-            return File.ReadAllLines(_cadLog);
-        }
+        string[] CadArguments() => Ui.CadArguments(_cadLog);
 
         /// <summary>A downloaded, not installed package whose installer records its arguments.</summary>
         string PendingPackage(int failedInstalls = 0)

@@ -62,6 +62,23 @@ namespace Tests
         public static string Data(string name) =>
             Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "tests", "data", name);
 
+        /// <summary>The programs start the CAD tools of out/ by name through the PATH.</summary>
+        public static void PutOutputOnPath()
+        {
+            string path = Environment.GetEnvironmentVariable("PATH");
+            if (!path.Contains(AppDomain.CurrentDomain.BaseDirectory))
+                Environment.SetEnvironmentVariable("PATH", AppDomain.CurrentDomain.BaseDirectory + ":" + path);
+        }
+
+        /// <summary>The arguments the CAD stand-in recorded in log (waiting for it to start); the record is removed.</summary>
+        public static string[] CadArguments(string log)
+        {
+            for (int i = 0; i < 100 && !File.Exists(log); i++) System.Threading.Thread.Sleep(50);
+            string[] args = File.ReadAllLines(log);
+            File.Delete(log);
+            return args;
+        }
+
         /// <summary>Writes an executable shell script.</summary>
         public static void Script(string path, string body)
         {

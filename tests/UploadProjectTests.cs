@@ -24,9 +24,7 @@ namespace Tests
             File.WriteAllText(export, "<JaldaRaXP><ProjectProperties ProjName=\"" + _project + "\" SerialNumber=\"SN-4711\" " +
                 "ProductName=\"JaldaRa.XP\" LicenseType=\"Vollversion\" ProductVersion=\"2013.1\" /></JaldaRaXP>");
             Environment.SetEnvironmentVariable("SHOWIDS_EXPORT", export);
-            string path = Environment.GetEnvironmentVariable("PATH");
-            if (!path.Contains(AppDomain.CurrentDomain.BaseDirectory))
-                Environment.SetEnvironmentVariable("PATH", AppDomain.CurrentDomain.BaseDirectory + ":" + path);
+            Ui.PutOutputOnPath();
             Registry.CurrentUser.CreateSubKey(@"SOFTWARE\GalvaRix").Close();
             Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\GalvaRix\Uploader", false);
         }

@@ -27,9 +27,7 @@ namespace Tests
             Directory.CreateDirectory(Path.GetDirectoryName(_template));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WoFlV_Template.xls"), _template, true);
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            string path = Environment.GetEnvironmentVariable("PATH");
-            if (!path.Contains(AppDomain.CurrentDomain.BaseDirectory))
-                Environment.SetEnvironmentVariable("PATH", AppDomain.CurrentDomain.BaseDirectory + ":" + path);
+            Ui.PutOutputOnPath();
         }
 
         public void Dispose()

@@ -15,14 +15,11 @@ namespace BrileVan
             MOK = 0
         }
 
-        /// <summary>The host's strings in the given language; without a host the lookups give "".</summary>
+        /// <summary>The host's strings (the host answers in its own language); without a host the lookups give "".</summary>
         public class ALTranslator
         {
-            private readonly int _lang;
-
             public ALTranslator(int lang)
             {
-                _lang = lang;
             }
 
             public string LoadStringAL(int id)
