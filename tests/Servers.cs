@@ -67,6 +67,8 @@ namespace Tests
         public readonly List<string> Requests = new List<string>();
         public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
         public Func<HttpListenerRequest, string> Reply = r => "";
+        public int Status = 200;
+        public readonly Dictionary<string, string> Headers = new Dictionary<string, string>();
         private readonly HttpListener _listener = new HttpListener();
 
         /// <summary>anyHost: also answers requests for other host names, as an HTTP proxy gets them.</summary>
@@ -98,7 +100,8 @@ namespace Tests
                     if (c.Request.HttpMethod == "GET" && Files.ContainsKey(path)) answer = Files[path];
                     else answer = Encoding.UTF8.GetBytes(Reply(c.Request));
                 }
-                c.Response.StatusCode = c.Request.HttpMethod == "PUT" ? 201 : 200;
+                c.Response.StatusCode = c.Request.HttpMethod == "PUT" ? 201 : Status;
+                foreach (var h in Headers) c.Response.AddHeader(h.Key, h.Value);
                 c.Response.OutputStream.Write(answer, 0, answer.Length);
                 c.Response.Close();
             }

@@ -2,6 +2,7 @@ using IdentityModel.Client;
 using IdentityModel.OidcClient;
 using IdentityModel.OidcClient.Browser;
 using System;
+using System.Configuration;
 using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -32,7 +33,8 @@ namespace BimAddon
         private readonly string _clientCredentialScope = "app_api";
 
 
-        public string AppApiUrl => @"https://api.bimobject.com/app/";
+        // The appSetting "AppApiUrl" (in BimAddon.exe.config) may point the object API at another server.
+        public string AppApiUrl => ConfigurationManager.AppSettings["AppApiUrl"] ?? @"https://api.bimobject.com/app/";
         public static BimObjectHelper Instance => _instance;
 
         #region Implementations
@@ -91,7 +93,7 @@ namespace BimAddon
         {
             if (!Authenticated() || TokenStore.IsTokenExpired)
             {
-                var result = await _oidcClient.LoginAsync(DisplayMode.Visible, 300, null);
+                var result = await _oidcClient.LoginAsync(new LoginRequest { BrowserDisplayMode = DisplayMode.Visible, BrowserTimeout = 300 });
                 if (result.IsError)
                 {
                     TokenStore.Clear();
@@ -116,11 +118,11 @@ namespace BimAddon
             {
                 var requestTime = DateTime.UtcNow;
 
-                var cloent = new TokenClient(
-                        $"{_identityBaseUri}/connect/token",
-                        _clientCredentialClientId,
-                        _clientCredentialClientSecret);
-                var token = await cloent.RequestClientCredentialsAsync(_clientCredentialScope);
+                var cloent = new TokenClient(new HttpClient(), new TokenClientOptions {
+                        Address = $"{_identityBaseUri}/connect/token",
+                        ClientId = _clientCredentialClientId,
+                        ClientSecret = _clientCredentialClientSecret });
+                var token = await cloent.RequestClientCredentialsTokenAsync(_clientCredentialScope);
 
                 if (token.IsError)
                 {

@@ -26,6 +26,29 @@ namespace BimAddon
         private byte[] _postData;
         private string _additionalHeaders;
 
+        public BrowseForm()
+        {
+            InitializeComponent();
+            _autologonUrl = @"https://www.bimobject.com/autologon";
+            _redirectUrl = @"https://www.bimobject.com/";
+            _cadId = "JaldaRaXP";
+            _cadVersion = "2027";
+            _addonVersion = Application.ProductVersion;
+            _apiVersion = "1";
+            _iEversion = WebBrowser.Version.ToString();
+            this.Size = new System.Drawing.Size(BimObjectHelper.Instance.TokenStore.Width, BimObjectHelper.Instance.TokenStore.Height);
+            this.FormClosing += BrowseForm_FormClosing;
+
+            if (BimObjectHelper.Instance.Authenticated())
+            {
+                StartBrowse();
+            }
+            else
+            {
+                Login();
+            }
+        }
+
         private void BrowseForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             //Store the new size of the Form
@@ -141,7 +164,7 @@ namespace BimAddon
                     fileName = string.Format("{0}", Program.FileName);
                 }
 
-                var targetPath = string.Format("{0}\\{1}", Program.FileLocation, fileName);
+                var targetPath = Path.Combine(Program.FileLocation, fileName);
                 if (!IsInsideFolder(Program.FileLocation, targetPath))
                 {
                     Program.ExitApplication(1);
@@ -199,7 +222,7 @@ namespace BimAddon
             }
 
 
-            var targetPath = string.Format("{0}\\{1}", Program.FileLocation, fileIdParam);
+            var targetPath = Path.Combine(Program.FileLocation, fileIdParam);
             if (!IsInsideFolder(Program.FileLocation, targetPath))
             {
                 return;
@@ -223,6 +246,19 @@ namespace BimAddon
         private void browse_Load(object sender, System.EventArgs e)
         {
             WebBrowser.ObjectForScripting = this;
+            try
+            {
+                _wb2 = WebBrowser.ActiveXInstance as SHDocVw.WebBrowser;
+            }
+            catch (NotSupportedException)
+            {
+                // Mono's browser has no ActiveX instance, and so no navigation errors to report.
+            }
+
+            if (_wb2 != null)
+            {
+                _wb2.NavigateError += WebBrowser_NavigateError;
+            }
         }
     }
 }
