@@ -39,6 +39,15 @@ namespace Tests
             return messages;
         }
 
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        /// <summary>Answers Mono's save dialog with file.</summary>
+        public static void SaveAs(Form dialog, string file)
+        {
+            All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*.")).Text = file;
+            All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+        }
+
         public static object Field(object o, string name)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)

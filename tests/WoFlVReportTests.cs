@@ -36,8 +36,6 @@ namespace Tests
             File.Delete(_template);
         }
 
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
         /// <summary>Runs the report; ticks the given floors only, sets the options, exports; returns the messages.</summary>
         List<string> Export(string file, string[] floors, bool nonLiving = false)
         {
@@ -56,11 +54,7 @@ namespace Tests
                     Ui.Control<Button>(f, "btStartExport").PerformClick();
                     if (Application.OpenForms.Count > 0) f.Close();
                 }
-                else   // the save dialog
-                {
-                    All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*.")).Text = file;
-                    All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                }
+                else Ui.SaveAs(f, file);
             });
             return m;
         }

@@ -1,7 +1,9 @@
 // Stand-in for the CAD program (a host that is not rebuilt here) in its part as COM client:
-//   mono out/CadHost.exe <assembly> <Namespace.Class> <Method> [args...]
+//   mono out/CadHost.exe <assembly> <Namespace.Class> <Method> [args...] [. <Method> [args...]]...
 // creates the class by its full name, as COM's CreateObject would, converts each argument to the
-// parameter's type, calls the method and prints what it returns.
+// parameter's type, calls the method and prints what it returns; after "." the next method is called on
+// the object returned. An array argument is ';'-separated (a 2-D one: rows by ';', cells by ','); an
+// object of another class is created and filled by its FillData (then FillExData) with ','-separated values.
 using System;
 using System.Globalization;
 using System.IO;
@@ -22,12 +24,23 @@ namespace CadHost
             }
             string path = File.Exists(args[0]) ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, args[0]);
             Type type = Assembly.LoadFrom(File.Exists(path) ? path : path + ".dll").GetType(args[1], true);
-            string[] values = args.Skip(3).ToArray();
-            MethodInfo method = type.GetMethods().First(m => m.Name == args[2] && m.GetParameters().Length == values.Length);
-            object[] arguments = method.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray();
-            object result = method.Invoke(method.IsStatic ? null : Activator.CreateInstance(type), arguments);
-            if (method.ReturnType != typeof(void))
-                Console.WriteLine(result);
+            object target = null;
+            var calls = string.Join("\0", args.Skip(2)).Split(new[] { "\0.\0" }, StringSplitOptions.None);
+            foreach (string call in calls)
+            {
+                string[] words = call.Split('\0');
+                string[] values = words.Skip(1).ToArray();
+                MethodInfo method = type.GetMethods().First(m => m.Name == words[0] && m.GetParameters().Length == values.Length);
+                object[] arguments = method.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray();
+                target = method.Invoke(method.IsStatic ? null : target ?? Activator.CreateInstance(type), arguments);
+                if (call == calls.Last() || target == null)
+                {
+                    if (method.ReturnType != typeof(void))
+                        Console.WriteLine(target ?? "null");
+                    break;
+                }
+                type = target.GetType();
+            }
             // Ends like a host process that is closed: without finalizing the objects the hosted
             // classes still hold (a window left to a finalizer can hang Mono's shutdown).
             Console.Out.Flush();
@@ -40,7 +53,39 @@ namespace CadHost
 
         private static object Convert(string value, Type type)
         {
-            return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+            if (type.IsArray)
+            {
+                string[] rows = value.Split(';');
+                Type element = type.GetElementType();
+                if (type.GetArrayRank() == 2)
+                {
+                    string[][] cells = rows.Select(r => r.Split(',')).ToArray();
+                    Array table = Array.CreateInstance(element, rows.Length, cells.Max(c => c.Length));
+                    for (int r = 0; r < rows.Length; r++)
+                        for (int c = 0; c < cells[r].Length; c++)
+                            table.SetValue(Convert(cells[r][c], element), r, c);
+                    return table;
+                }
+                Array array = Array.CreateInstance(element, rows.Length);
+                for (int i = 0; i < rows.Length; i++)
+                    array.SetValue(Convert(rows[i], element), i);
+                return array;
+            }
+            if (type == typeof(string) || type.IsPrimitive)
+                return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+
+            object item = Activator.CreateInstance(type);
+            string[] fields = value.Split(',');
+            int used = 0;
+            foreach (MethodInfo fill in new[] { type.GetMethod("FillData"), type.GetMethod("FillExData") })
+            {
+                if (fill == null || used >= fields.Length)
+                    continue;
+                ParameterInfo[] parameters = fill.GetParameters();
+                fill.Invoke(item, parameters.Select((p, i) => Convert(fields[used + i], p.ParameterType)).ToArray());
+                used += parameters.Length;
+            }
+            return item;
         }
     }
 }

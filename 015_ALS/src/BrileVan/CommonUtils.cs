@@ -28,6 +28,104 @@ namespace BrileVan
             }
         }
 
+        /// <summary>Logs a message of the consignation lists as a warning.</summary>
+        public static void LogAndAlertMessage(string msg)
+        {
+            ALS.IO.Log.Warning(msg, ALS.IO.Log.Level.Normal, true);
+        }
+
+        public static bool AlmostEquals(double a, double b, double epsilon)
+        {
+            return Math.Abs(a - b) <= epsilon;
+        }
+
+        /// <summary>The Excel workbooks of the consignation lists.</summary>
+        public static class ExcelUtils
+        {
+            /// <summary>
+            /// The row cursor that every writer of one list shares: ++ advances this same instance,
+            /// so the next writer starts where the previous one stopped.
+            /// </summary>
+            public class NextRowContainer
+            {
+                public int _nextrow;
+
+                public NextRowContainer(int nextrow)
+                {
+                    _nextrow = nextrow;
+                }
+
+                public static NextRowContainer operator ++(NextRowContainer container)
+                {
+                    container._nextrow++;
+                    return container;
+                }
+            }
+
+            /// <summary>Asks for the .xls to write; "" when cancelled.</summary>
+            public static string AskForXlsOutputFile()
+            {
+                using (var dialog = new System.Windows.Forms.SaveFileDialog { Filter = "Excel (*.xls)|*.xls", DefaultExt = "xls", AddExtension = true })
+                {
+                    return dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK ? dialog.FileName : "";
+                }
+            }
+
+            public static bool IsFileLocked(string path)
+            {
+                if (!System.IO.File.Exists(path))
+                    return false;
+                try
+                {
+                    using (new System.IO.FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.None))
+                        return false;
+                }
+                catch (System.IO.IOException)
+                {
+                    return true;
+                }
+            }
+
+            /// <summary>Starts Excel for a new document at path (an old file there is replaced); null without Excel.</summary>
+            public static Microsoft.Office.Interop.Excel.Application PrepareNewExcelDocument(string path)
+            {
+                try
+                {
+                    if (System.IO.File.Exists(path))
+                        System.IO.File.Delete(path);
+                    return new Microsoft.Office.Interop.Excel.Application();
+                }
+                catch (Exception e)
+                {
+                    LogAndAlertMessage("PrepareNewExcelDocument: " + e.Message);
+                    return null;
+                }
+            }
+
+            public static Microsoft.Office.Interop.Excel.Workbook AddWorkBookToDocument(Microsoft.Office.Interop.Excel.Application app)
+            {
+                return app.Workbooks.Add(System.Reflection.Missing.Value);
+            }
+
+            public static void SaveDocument(Microsoft.Office.Interop.Excel.Workbook workbook, string path)
+            {
+                workbook.SaveAs(path, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal);
+            }
+
+            /// <summary>Opens the saved file for the user with the program that the system gives it.</summary>
+            public static void StartExcel(string path)
+            {
+                try
+                {
+                    System.Diagnostics.Process.Start(path);
+                }
+                catch (Exception e)
+                {
+                    LogAndAlertMessage("StartExcel: " + e.Message);
+                }
+            }
+        }
+
         public static bool IsStartedFor64Bit()
         {
             return Environment.Is64BitProcess;

@@ -257,11 +257,11 @@ namespace ALS.ObjectConsignation
             {
                 // COM objects are released and nulled even after an error, then GC.Collect runs so
                 // the Excel process is not kept alive by stale references.
-                if (_ExcelApplication != null)
+                if (_ExcelApplication != null && Marshal.IsComObject(_ExcelApplication))
                     Marshal.ReleaseComObject(_ExcelApplication);
-                if (_ThisWorkBook != null)
+                if (_ThisWorkBook != null && Marshal.IsComObject(_ThisWorkBook))
                     Marshal.ReleaseComObject(_ThisWorkBook);
-                if (_ThisWorkSheet != null)
+                if (_ThisWorkSheet != null && Marshal.IsComObject(_ThisWorkSheet))
                     Marshal.ReleaseComObject(_ThisWorkSheet);
                 _ExcelApplication = null;
                 _ThisWorkBook = null;

@@ -4,11 +4,10 @@ using System.Windows.Forms;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
-using BrileVan.CommonUtils.ExcelUtils;
-using BrileVan.CommonUtils;
+using static BrileVan.CommonUtils.ExcelUtils;
+using static BrileVan.CommonUtils;
 
 using ALS.IO;
-using ALS.SystemDirectories;
 
 namespace ALS.ObjectConsignation
 {

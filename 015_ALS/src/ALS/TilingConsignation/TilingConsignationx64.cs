@@ -139,11 +139,11 @@ namespace ALS.TilingConsignation
             }
             finally
             {
-                if (_ExcelApplication != null)
+                if (_ExcelApplication != null && System.Runtime.InteropServices.Marshal.IsComObject(_ExcelApplication))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(_ExcelApplication);
-                if (_ThisWorkBook != null)
+                if (_ThisWorkBook != null && System.Runtime.InteropServices.Marshal.IsComObject(_ThisWorkBook))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(_ThisWorkBook);
-                if (_ThisWorkSheet != null)
+                if (_ThisWorkSheet != null && System.Runtime.InteropServices.Marshal.IsComObject(_ThisWorkSheet))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(_ThisWorkSheet);
 
                 _ExcelApplication = null;

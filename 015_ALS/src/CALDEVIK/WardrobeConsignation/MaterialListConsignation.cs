@@ -1,10 +1,10 @@
 using Microsoft.Office.Interop.Excel;
 using CommonUtils = BrileVan.CommonUtils;
 using ExcelUtils = BrileVan.CommonUtils.ExcelUtils;
-using CALDEVIK.WardrobeConsignationXML;
+using ALS.WardrobeConsignationXML;
 
 
-namespace CALDEVIK.WardrobeConsignation
+namespace ALS.WardrobeConsignation
 {
 	/// <summary>
 	/// In material list mode nothing is written, but WriteConsignationFile still obtains a

@@ -8,12 +8,12 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 
 
-namespace CALDEVIK.WardrobeConsignation
+namespace ALS.WardrobeConsignation
 {
 	using CommonUtils = BrileVan.CommonUtils;
 	using ExcelUtils = BrileVan.CommonUtils.ExcelUtils;
-	using CALDEVIK.IO;
-	using CALDEVIK.WardrobeConsignationXML;
+	using ALS.IO;
+	using ALS.WardrobeConsignationXML;
 
 
 	/// <summary>

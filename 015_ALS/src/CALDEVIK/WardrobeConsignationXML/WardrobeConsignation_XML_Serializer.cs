@@ -1,4 +1,4 @@
-namespace CALDEVIK.WardrobeConsignationXML {
+namespace ALS.WardrobeConsignationXML {
 	/// <summary>
 	/// Holds the first-step settings. Each value has a companion Specified flag, so a value left
 	/// unset is left out of the XML entirely instead of being written as its default.

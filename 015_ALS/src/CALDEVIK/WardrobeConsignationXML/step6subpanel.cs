@@ -1,4 +1,4 @@
-namespace CALDEVIK.WardrobeConsignationXML
+namespace ALS.WardrobeConsignationXML
 {
 /// <summary>
 /// Each value-type field comes with a matching "__NameSpecified" flag. XmlSerializer pairs the two
