@@ -29,10 +29,11 @@ namespace WPFLibrary.Dialogs
         protected List<ICloudUser> listUsers;
 
         public ICloudUser User { get => _user; set => _user = value; }
+        private string _dataFolderRoot = "c:\\1\\";
         /// <summary>
-        /// The setter ignores its value, so the root cannot be changed.
+        /// The folder of the users' files (the host's local cloud folder); it always ends with a separator.
         /// </summary>
-        public string DataFolderRoot { get => "c:\\1\\"; set { } }
+        public string DataFolderRoot { get => _dataFolderRoot; set => _dataFolderRoot = value.EndsWith("\\") ? value : value + "\\"; }
 
         /// <summary>
         /// Builds tree nodes from bb whose parent equals parentId, recursing on each item's Id.
@@ -258,6 +259,7 @@ namespace WPFLibrary.Dialogs
                     IManager.manager = new GoogleDriveManager();
                     break;
             }
+            IManager.manager.DataFolderRoot = DataFolderRoot;
             string fileName = DataFolderRoot + "\\" + provider + "\\" + id + ".usr";
             ICloudUser user = IManager.manager.createUser();
             user.load(fileName);
@@ -288,13 +290,12 @@ namespace WPFLibrary.Dialogs
                 new XElement("Provider",prov),
                 new XElement("UserID", User.Id));
                 XDocument xDoc = new XDocument(root);
-                string folder = string.Format("C:\\1\\");
+                string folder = DataFolderRoot;
                 if (!Directory.Exists(folder))
                 {
                     Directory.CreateDirectory(folder);
                 }
-                // The folder is hard-coded here but matches the root that getDefaultUserFileName
-                // reads from, so hasDefaultUser finds this file.
+                // The same root that getDefaultUserFileName reads from, so hasDefaultUser finds this file.
                 xDoc.Save(folder + "\\default.usr");
                 return true;
             }

@@ -48,7 +48,7 @@ namespace WPFLibrary.Model
     /// <summary>
     /// Statikus fordítási könyvtár
     /// </summary>
-    internal static class DialogResources
+    internal static partial class DialogResources
     {
         /// <summary>
         /// Fordítások

@@ -37,8 +37,9 @@ namespace ALS.Net
 
         public static async Task<bool> SignIn(string localCloudFolder)
         {
-            // Each sign-in replaces the shared manager, so later calls use this instance.
-            IManager.manager = new CloudManager();
+            // Each sign-in replaces the shared manager, so later calls use this instance; its users are kept
+            // in the host's folder.
+            IManager.manager = new CloudManager { DataFolderRoot = localCloudFolder };
             return await IManager.manager.SignInProcess();
         }
 
@@ -57,12 +58,12 @@ namespace ALS.Net
 
         public static bool isLogged(string localCloudFolder)
         {
-            return false;
+            return IManager.manager != null && IManager.manager.User != null;
         }
 
         public static string getLoggedUserName(string localCloudFolder)
         {
-            return "more";
+            return IManager.manager?.User?.Name ?? "";
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace SolbeRex.Cloud
+namespace WPFLibrary.Cloud
 {
     /// <summary>
     /// One stored revision of a cloud file, linked back to its file through OriginalFileId.
