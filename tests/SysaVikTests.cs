@@ -10,10 +10,10 @@ namespace Tests
 {
     public class SysaVikTests
     {
-        static TJaldaRaXP Model(string uValue = "0.3")
+        static OblaTec.TJaldaRaXP Model(string uValue = "0.3")
         {
             string xml = System.IO.File.ReadAllText(Ui.Data("sysavik_model.xml")).Replace("Value=\"0.3\"", "Value=\"" + uValue + "\"");
-            return (TJaldaRaXP)new System.Xml.Serialization.XmlSerializer(typeof(TJaldaRaXP), new System.Xml.Serialization.XmlRootAttribute("JaldaRaXP"))
+            return (OblaTec.TJaldaRaXP)new System.Xml.Serialization.XmlSerializer(typeof(OblaTec.TJaldaRaXP), new System.Xml.Serialization.XmlRootAttribute("JaldaRaXP"))
                 .Deserialize(new System.IO.StringReader(xml));
         }
 

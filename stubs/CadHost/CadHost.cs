@@ -2,8 +2,9 @@
 //   mono out/CadHost.exe <assembly> <Namespace.Class> <Method> [args...] [. <Method> [args...]]...
 // creates the class by its full name, as COM's CreateObject would, converts each argument to the
 // parameter's type, calls the method and prints what it returns; after "." the next method is called on
-// the object returned. An array argument is ';'-separated (a 2-D one: rows by ';', cells by ','); an
-// object of another class is created and filled by its FillData (then FillExData) with ','-separated values.
+// the object returned; "new" as the first method creates the class with those arguments. An array argument is
+// ';'-separated (a 2-D one, and a dictionary: rows by ';', cells by ','); an object of another class is created
+// and filled by its FillData (then FillExData) with ','-separated values.
 using System;
 using System.Globalization;
 using System.IO;
@@ -30,6 +31,12 @@ namespace CadHost
             {
                 string[] words = call.Split('\0');
                 string[] values = words.Skip(1).ToArray();
+                if (words[0] == "new")
+                {
+                    ConstructorInfo constructor = type.GetConstructors().First(c => c.GetParameters().Length == values.Length);
+                    target = constructor.Invoke(constructor.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray());
+                    continue;
+                }
                 MethodInfo method = type.GetMethods().First(m => m.Name == words[0] && m.GetParameters().Length == values.Length);
                 object[] arguments = method.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray();
                 target = method.Invoke(method.IsStatic ? null : target ?? Activator.CreateInstance(type), arguments);
@@ -70,6 +77,14 @@ namespace CadHost
                 for (int i = 0; i < rows.Length; i++)
                     array.SetValue(Convert(rows[i], element), i);
                 return array;
+            }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(System.Collections.Generic.Dictionary<,>))
+            {
+                var dictionary = (System.Collections.IDictionary)Activator.CreateInstance(type);
+                Type[] kinds = type.GetGenericArguments();
+                foreach (string[] pair in value.Split(';').Select(r => r.Split(',')))
+                    dictionary.Add(Convert(pair[0], kinds[0]), Convert(pair[1], kinds[1]));
+                return dictionary;
             }
             if (type == typeof(string) || type.IsPrimitive)
                 return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);

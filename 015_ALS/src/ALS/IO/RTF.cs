@@ -1,6 +1,4 @@
-using BrileVan.CommonUtils;
-using ALITEMCATALOGLib;
-using ALRegistry;
+using static BrileVan.CommonUtils;
 using ALS.Updater;
 using SautinSoft.Document;
 using SautinSoft.Document.Drawing;
@@ -96,6 +94,15 @@ namespace ALS.IO
                 return;
             }
 
+            SaveWithDialog(ref doc);
+        }
+
+        /// <summary>
+        /// The user picks the RTF path in WPF's save dialog (kept apart from HandleSave, so that the cover
+        /// modes run where WPF does not).
+        /// </summary>
+        private void SaveWithDialog(ref DocumentCore doc)
+        {
             // The furniture-assembly report uses a different default file name from other
             // schedules. This test must match the one in CreateRtf.
             bool isFurnitureAssembly = _templatePaths.Count == 1 && _templatePaths.ContainsKey("FurnitureAssembly");
@@ -435,7 +442,8 @@ namespace ALS.IO
             }
             catch (Exception e)
             {
-                MessageBox.Show("Exception: " + e.Message);
+                // WinForms' message box, as the rest of ALS uses: it shows wherever the report is made.
+                System.Windows.Forms.MessageBox.Show("Exception: " + e.Message);
             }
         }
 
