@@ -46,14 +46,15 @@ namespace Tests
                     k.SetValue("expirationDate", DateTime.UtcNow.AddHours(1));
                 }
                 Type program = typeof(BrowseForm).Assembly.GetType("BimAddon.Program");
-                program.GetField("exitCode", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, -1);
-                program.GetField("fileLocation", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, folder);
-                program.GetField("fileName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, fileName);
+                System.Reflection.FieldInfo Field(string name) => program.GetField(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+                Field("exitCode").SetValue(null, -1);
+                Field("fileLocation").SetValue(null, folder);
+                Field("fileName").SetValue(null, fileName);
                 var thread = new Thread(() => Ui.Run(() => Application.Run(new BrowseForm()), f => typeof(BrowseForm).GetMethod(callback).Invoke(f, args)));
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.Start();
                 thread.Join();
-                return (int)program.GetField("exitCode", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+                return (int)Field("exitCode").GetValue(null);
             }
         }
 

@@ -68,11 +68,12 @@ namespace Tests
 
             Assert.Equal(0, Save(() => GeneralConsignator.GetConsignator("|", 437).Do(1, items)));
 
-            var rows = Ui.Rows(Book(), "Sheet1");
+            var book = Book();
+            var rows = Ui.Rows(book, "Sheet1");
             Assert.Equal(new[] { "1", "Wall A", "4000", "2700", "300", "1", "2", "0.5", "10.8", "3.24", "W-1", "brick", "120", "1" }, rows[2].Where(c => c != "").ToArray());
             Assert.Equal(new[] { "W-2", "plaster", "30" }, rows[3].Where(c => c != "").ToArray());
             Assert.Equal(new[] { "2", "Wall B", "3000", "2700", "250", "W-3", "concrete", "99", "2" }, rows[7].Where(c => c != "").ToArray());
-            Assert.Equal(1, Pictures(Book(), 0));
+            Assert.Equal(1, Pictures(book, 0));
             Assert.False(File.Exists(picture));   // the host's picture files are removed once placed
         }
 
@@ -127,12 +128,13 @@ namespace Tests
 
             Assert.Equal(0, Save(() => new TilingConsignator().Do(1, tiles, 0)));
 
-            var rows = Ui.Rows(Book(), "Sheet1");
+            var book = Book();
+            var rows = Ui.Rows(book, "Sheet1");
             Assert.Equal("Floor tile", rows[1][0]);
             Assert.Equal(new[] { "300", "300", "2.50", "15", "(10/3/2)", "0" }, rows[3].Where(c => c != "").ToArray());
             Assert.Equal("Red tile", rows[8][0]);
             Assert.Equal(new[] { "200", "100", "1.00", "40", "(40/0/0)", "0" }, rows[10].Where(c => c != "").ToArray());
-            Assert.Equal(2, Pictures(Book(), 0));
+            Assert.Equal(2, Pictures(book, 0));
         }
 
         string Wardrobe(string name, string axonView, params string[] parts)

@@ -32,6 +32,21 @@ namespace Tests
             Regex.Matches(Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(path)), @"\(((?:\\.|[^\\)])*)\) Tj").Cast<Match>()
                 .Select(m => Regex.Replace(m.Groups[1].Value, @"\\(.)", "$1")).ToList();
 
+        static TJaldaRaXP Export()
+        {
+            using (XmlReader reader = XmlReader.Create(Data("export.xml")))
+                return (TJaldaRaXP)new XmlSerializer(typeof(TJaldaRaXP), new XmlRootAttribute("JaldaRaXP")).Deserialize(reader);
+        }
+
+        /// <summary>Makes the report in en-US (the report sets no culture; numbers show with a decimal point).</summary>
+        static void InEnglish(Action report)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try { report(); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
         /// <summary>One report with every template, as the host would ask for it with a PDF target.</summary>
         public class Report
         {
@@ -40,14 +55,8 @@ namespace Tests
 
             public Report()
             {
-                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-                try
-                {
-                    new RTF(Ui.TempDir(), Data("export.xml"), Templates("Window", "Door", "Room and area", "Wall", "Object", "Project"), 50, 200)
-                        .CreateRtf(Pdf, Path.Combine(Ui.TempDir(), "cover.pdf"), "EUR");
-                }
-                finally { Thread.CurrentThread.CurrentCulture = culture; }
+                InEnglish(() => new RTF(Ui.TempDir(), Data("export.xml"), Templates("Window", "Door", "Room and area", "Wall", "Object", "Project"), 50, 200)
+                    .CreateRtf(Pdf, Path.Combine(Ui.TempDir(), "cover.pdf"), "EUR"));
                 Lines = PdfLines(Pdf);
             }
         }
@@ -59,9 +68,7 @@ namespace Tests
         [Fact]
         public void ExportDeserialisesWithItsValues()
         {
-            TJaldaRaXP data;
-            using (XmlReader reader = XmlReader.Create(Data("export.xml")))
-                data = (TJaldaRaXP)new XmlSerializer(typeof(TJaldaRaXP), new XmlRootAttribute("JaldaRaXP")).Deserialize(reader);
+            TJaldaRaXP data = Export();
 
             Assert.Equal("Familie Sonne", data.ProjectProperties.ClientName);
             Assert.Equal("Sonne GmbH", data.ProjectProperties.UserParams.UserParam.Single().Value);
@@ -109,9 +116,7 @@ namespace Tests
         public void ProjectHeaderCarriesTheProjectsValues()
         {
             var final = new SautinSoft.Document.DocumentCore();
-            TJaldaRaXP data;
-            using (XmlReader reader = XmlReader.Create(Data("export.xml")))
-                data = (TJaldaRaXP)new XmlSerializer(typeof(TJaldaRaXP), new XmlRootAttribute("JaldaRaXP")).Deserialize(reader);
+            TJaldaRaXP data = Export();
             var rtf = new RTF("", Data("export.xml"), Templates("Project"), 0, 0);
 
             Ui.Call(typeof(RTF), rtf, "AddProjectHeader", final, data, 1534);
@@ -126,14 +131,8 @@ namespace Tests
         {
             string pdf = Path.Combine(Ui.TempDir(), "two.pdf");
             File.Copy(_report.Pdf, pdf);
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            try
-            {
-                new RTF(Ui.TempDir(), Data("export.xml"), Templates("Window", "Door", "Room and area", "Wall"), 50, 200)
-                    .CreateRtf(pdf, Path.Combine(Ui.TempDir(), "cover.pdf"), null);
-            }
-            finally { Thread.CurrentThread.CurrentCulture = culture; }
+            InEnglish(() => new RTF(Ui.TempDir(), Data("export.xml"), Templates("Window", "Door", "Room and area", "Wall"), 50, 200)
+                .CreateRtf(pdf, Path.Combine(Ui.TempDir(), "cover.pdf"), null));
             Assert.Equal(_report.Lines.Concat(_report.Lines), PdfLines(pdf));
 
             string png = Path.Combine(Ui.TempDir(), "cover.png");

@@ -27,20 +27,19 @@ namespace CadHost
             Type type = Assembly.LoadFrom(File.Exists(path) ? path : path + ".dll").GetType(args[1], true);
             object target = null;
             var calls = string.Join("\0", args.Skip(2)).Split(new[] { "\0.\0" }, StringSplitOptions.None);
-            foreach (string call in calls)
+            for (int c = 0; c < calls.Length; c++)
             {
-                string[] words = call.Split('\0');
+                string[] words = calls[c].Split('\0');
                 string[] values = words.Skip(1).ToArray();
                 if (words[0] == "new")
                 {
-                    ConstructorInfo constructor = type.GetConstructors().First(c => c.GetParameters().Length == values.Length);
-                    target = constructor.Invoke(constructor.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray());
+                    ConstructorInfo constructor = type.GetConstructors().First(k => k.GetParameters().Length == values.Length);
+                    target = constructor.Invoke(Arguments(constructor.GetParameters(), values, 0));
                     continue;
                 }
                 MethodInfo method = type.GetMethods().First(m => m.Name == words[0] && m.GetParameters().Length == values.Length);
-                object[] arguments = method.GetParameters().Select((p, i) => Convert(values[i], p.ParameterType)).ToArray();
-                target = method.Invoke(method.IsStatic ? null : target ?? Activator.CreateInstance(type), arguments);
-                if (call == calls.Last() || target == null)
+                target = method.Invoke(method.IsStatic ? null : target ?? Activator.CreateInstance(type), Arguments(method.GetParameters(), values, 0));
+                if (c == calls.Length - 1 || target == null)
                 {
                     if (method.ReturnType != typeof(void))
                         Console.WriteLine(target ?? "null");
@@ -57,6 +56,12 @@ namespace CadHost
 
         [System.Runtime.InteropServices.DllImport("libc")]
         private static extern void _exit(int status);
+
+        /// <summary>values[from...] converted to the parameters' types.</summary>
+        private static object[] Arguments(ParameterInfo[] parameters, string[] values, int from)
+        {
+            return parameters.Select((p, i) => Convert(values[from + i], p.ParameterType)).ToArray();
+        }
 
         private static object Convert(string value, Type type)
         {
@@ -96,9 +101,8 @@ namespace CadHost
             {
                 if (fill == null || used >= fields.Length)
                     continue;
-                ParameterInfo[] parameters = fill.GetParameters();
-                fill.Invoke(item, parameters.Select((p, i) => Convert(fields[used + i], p.ParameterType)).ToArray());
-                used += parameters.Length;
+                fill.Invoke(item, Arguments(fill.GetParameters(), fields, used));
+                used += fill.GetParameters().Length;
             }
             return item;
         }

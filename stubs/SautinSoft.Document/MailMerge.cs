@@ -114,14 +114,14 @@ namespace SautinSoft.Document.MailMerging
                 List<Block> copy = region.Select(b => (Block)b.CloneTo(_document)).ToList();
                 foreach (Paragraph p in copy.OfType<Paragraph>())
                     p.HadFields |= p.Inlines.RemoveAll(i => i is Field f && (IsStart(f, source.Name) || IsEnd(f, source.Name))) > 0;
-                // nested regions first, with the record's child sources
-                for (int i = 0; i < copy.Count; i++)
+                // nested regions first, with the record's child sources; a merged region leaves other
+                // paragraphs at i, so i is looked at again
+                for (int i = 0; i < copy.Count;)
                 {
                     string child = copy[i] is Paragraph p ? p.Inlines.OfType<Field>().Select(StartName).FirstOrDefault(n => n != null) : null;
                     IMailMergeDataSource childSource = child == null ? null : source.GetChildDataSource(child);
                     if (childSource == null || !MergeRegion(copy, childSource))
-                        continue;
-                    i = -1;
+                        i++;
                 }
                 MergeFields(copy, source);
                 blocks.InsertRange(at, copy);

@@ -17,19 +17,7 @@ namespace WPFLibrary.Dialogs.CloudLoginDialog
 
         private async void SignInButton_Click(object sender, RoutedEventArgs e)
         {
-            CloudManager manager;
-            switch ((string)((ListBoxItem)Providers.SelectedItem).Tag)
-            {
-                case "OneDrive":
-                    manager = new OneDriveManager();
-                    break;
-                case "DropBox":
-                    manager = new DropBoxManager();
-                    break;
-                default:
-                    manager = new GoogleDriveManager { User = new GoogleUser() };
-                    break;
-            }
+            CloudManager manager = CloudProvider.Create((string)((ListBoxItem)Providers.SelectedItem).Tag);
             if (IManager.manager != null)
             {
                 manager.DataFolderRoot = IManager.manager.DataFolderRoot;

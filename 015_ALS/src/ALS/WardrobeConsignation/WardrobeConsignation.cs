@@ -42,7 +42,7 @@ namespace ALS.WardrobeConsignation
 
         protected void LogAndAlertMessage(string msg)
         {
-            Log.Warning(msg, Log.Level.Normal, true);
+            BrileVan.CommonUtils.LogAndAlertMessage(msg);
         }
 
         /// <summary>
