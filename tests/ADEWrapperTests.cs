@@ -37,5 +37,29 @@ namespace Tests
             Assert.False(arc.IsPointOnPrim(new ADEPoint(2, -1)));   // on the circle, outside the sweep
             Assert.False(arc.IsPointOnPrim(new ADEPoint(2, 9)));    // beyond the radius
         }
+
+        [Fact]
+        public void ArcLengthAndPointsOnArcs()
+        {
+            var quarter = new ADEVirPrim();
+            quarter.CreateCircArc(0, 0, 2, 0, 90);
+            Assert.Equal(System.Math.PI, quarter.GetLength(), 4);
+            var late = new ADEVirPrim();
+            late.CreateCircArc(0, 0, 2, 90, 90);        // starts at 90°, sweeps 90°
+            Assert.Equal(System.Math.PI, late.GetLength(), 4);
+            var unit = new ADEVirPrim();
+            unit.CreateCircArc(new ADEPoint(1, 0), new ADEPoint(0, 1), new ADEPoint(-0.6, 0.8));
+            Assert.Equal(2.2143, unit.GetLength(), 4);
+            Assert.False(unit.IsPointOnPrim(new ADEPoint(0.3, 0.4)));   // inside the circle
+            var acrossZero = new ADEVirPrim();
+            acrossZero.CreateCircArc(0, 0, 1, 300, 120);
+            Assert.True(acrossZero.IsPointOnPrim(new ADEPoint(System.Math.Cos(System.Math.PI / 6), 0.5)));   // 30°
+            Assert.False(acrossZero.IsPointOnPrim(new ADEPoint(-1, 0)));                                     // 180°
+            var longWay = new ADEVirPrim();
+            longWay.CreateCircArc(new ADEPoint(1, 0), new ADEPoint(0, -1), new ADEPoint(0, 1));
+            Assert.True(longWay.IsPointOnPrim(new ADEPoint(0, -1)));
+            Assert.False(longWay.IsPointOnPrim(new ADEPoint(0.6, 0.8)));
+            Assert.Equal(1.5 * System.Math.PI, longWay.GetLength(), 4);
+        }
     }
 }

@@ -322,13 +322,12 @@ namespace ADEWrapper
             }
             _r = Module1.ph(_p1, p1);
             sa = Module1.pi(_p1, p1);
-            Module1.pi(_p1, p2);
+            double ma = Module1.pi(_p1, p2);
             ea = Module1.pi(_p1, p3);
 
-            ADEPoint center = this._p1;
-            // This sign tells which side of the chord from p3 to p1 the center lies on. It picks
-            // whether the arc starts at p1's angle or at p3's angle.
-            if (((center.X - x3) * ((double)y1 - (double)y3) - (center.Y - y3) * ((double)x1 - (double)x3)) * 0.5 > 0)
+            // The arc runs counter-clockwise from p1 to p3 when p2's direction lies within that
+            // sweep, else counter-clockwise from p3 to p1.
+            if ((ma - sa + 360) % 360 <= (ea - sa + 360) % 360)
             {
                 // From here on _b holds the sweep from the start angle, not an absolute end angle.
                 // It wraps through 360, so sa=350 and ea=10 give a sweep of 20.
@@ -400,9 +399,9 @@ namespace ADEWrapper
                     length = Module1.ph(_p1, _p2);
                     break;
                 case ADEVirPrimType.ADECircArc:
-                    // Arcs use the stored _a and _b directly. Point and line are the only other
+                    // _b holds the sweep in degrees. Point and line are the only other
                     // kinds with a length; every other kind returns 0.
-                    length = (_b - _a) * (_r * Math.PI) / 360.0d;
+                    length = _b * _r * Math.PI / 180.0d;
                     break;
             }
             return length;
@@ -430,9 +429,8 @@ namespace ADEWrapper
                         b = (Module1.ph(_p1, p) <= Module1.ph(_p1, _p2) && Module1.ph(_p2, p) <= Module1.ph(_p1, _p2))?true:false;
                     break;
                 case ADEVirPrimType.ADECircArc:
-                    // The 0.0001 tolerance is applied to the difference between the distance and
-                    // the radius.
-                    if ((Module1.ph(_p1, p) - _r) < 0.0001)
+                    // The distance from the center may differ from the radius by 0.0001.
+                    if (Math.Abs(Module1.ph(_p1, p) - _r) < 0.0001)
                     {
                         pi1 = Module1.pi(_p1, p);
                         reve = _b + _a;
@@ -440,7 +438,7 @@ namespace ADEWrapper
                         // crosses the 0 angle and is tested as two pieces.
                         if (reve >= 360)
                         {
-                            b = (pi1 > _a || pi1 < 360 - reve) ? true : false;
+                            b = (pi1 > _a || pi1 < reve - 360) ? true : false;
                         }
                         else
                             b = (pi1 > _a && pi1 < reve) ? true : false;
