@@ -36,7 +36,9 @@ namespace Tests
                 up.PrepareFileForDownload("three.txt");
                 Assert.Equal(1, up.DownloadPreparedFiles(ftp.Url, "user", "pass", "ftp", false, true));
                 Assert.Equal("3", File.ReadAllText(Path.Combine(target, "three.txt")));
-                FTPUploader.ProgressForm._Preparedfiles.Clear();
+                // A single upload after the silent prepared transfer sends that file alone.
+                Assert.Equal(1, up.Upload(File1(dir, "late.txt", "5"), ftp.Url, "user", "pass", true));
+                Assert.Equal("5", File.ReadAllText(Path.Combine(ftp.Root, "late.txt")));
 
                 // A refused login is a failed transfer.
                 Assert.Equal(0, up.Upload(File1(dir, "four.txt", "4"), ftp.Url, "user", "wrong", true));
@@ -51,7 +53,6 @@ namespace Tests
                 var up = new FTPUploaderClass();
                 up.PrepareFileForUpload(File1(Ui.TempDir(), "plan.pdf", "pdf"));
                 Assert.Equal(1, up.UploadPreparedFiles(dav.Url + "share", "user", "pass", "webdav", true, true));
-                FTPUploader.ProgressForm._Preparedfiles.Clear();
                 Assert.Equal("pdf", System.Text.Encoding.UTF8.GetString(dav.Files["/share/plan.pdf"]));
             }
         }

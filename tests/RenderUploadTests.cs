@@ -1,45 +1,27 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using ALS.Net;
-using ALS.Render;
+using RenderFarm;
 using Microsoft.Win32;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
-    /// The render upload as the CAD calls it (BrileVan.TheaRender.Start), against a listener made of the
-    /// library's own classes on 127.0.0.1.
+    /// The render upload as the CAD calls it (BrileVan.TheaRender.Start), against the render server stand-in
+    /// (stubs/RenderServer) on 127.0.0.1.
     /// </summary>
     public class RenderUploadTests : IDisposable
     {
-        /// <summary>The receiving side: a RenderCommand of the server type that stores projects with CFileService.</summary>
-        class RenderServer : RenderCommand
-        {
-            public RenderServer(string workingFolder)
-            {
-                WorkingFolder = workingFolder;
-                TempFolder = workingFolder + "temp";
-                _ServiceType = ServiceType.RenderServer;
-                StartFileService();
-            }
-        }
-
         const string Root = @"Software\NorlaFen\JaldaraRender";
         readonly string _work = Ui.TempDir() + Path.DirectorySeparatorChar;
         readonly int _port = Net.FreePort();
 
         public RenderUploadTests()
         {
-            // The server's status reports go to an outside web service: keep its thread from starting.
-            typeof(RenderCommand).GetField("_StatusQueue", BindingFlags.Static | BindingFlags.NonPublic)
-                .SetValue(null, new Queue<RenderCommand.StatusContainer>());
-            typeof(RenderCommand).GetField("_StatusThread", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new Thread(() => { }));
             using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Root))
             {
                 k.SetValue("ServerAddress", "127.0.0.1");

@@ -35,9 +35,8 @@ namespace BrileVan
             if (silent && FTPUploader.ProgressForm._Preparedfiles != null)
             {
                 FTPUploader.FTPUploader ftpUploader = new FTPUploader.FTPUploader();
-                // The prepared file list is passed as is; this method does not clear it after the
-                // upload.
                 bool uploadResult = ftpUploader.uploadFiles(serverAddr, username, passw, protocol, FTPUploader.ProgressForm._Preparedfiles, null);
+                FTPUploader.ProgressForm._Preparedfiles.Clear();
                 if (!uploadResult)
                     return 0;
                 return 1;
@@ -60,6 +59,7 @@ namespace BrileVan
             {
                 FTPUploader.FTPUploader ftpUploader = new FTPUploader.FTPUploader();
                 bool downloadResult = ftpUploader.downloadFiles(serverAddr, username, passw, protocol, FTPUploader.ProgressForm._Preparedfiles, null);
+                FTPUploader.ProgressForm._Preparedfiles.Clear();
                 if (!downloadResult)
                     return 0;
                 return 1;
