@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Kalipsi;
@@ -36,13 +38,26 @@ namespace Tests
             Assert.Contains("<actContour>1</actContour>", tsGeneralSettingsForm.sdata);
         }
 
-        [Fact]
-        public void ContourDistancesFollowTheirRules()
+        /// <summary>Runs calls with the CAD's stand-in as host; gives back the calls it received, but the dialog texts.</summary>
+        static string[] ThroughTheHost(Action calls)
         {
-            KalipsiClass.profItemCount = 2;
+            string log = Path.Combine(Ui.TempDir(), "calls.log");
+            Environment.SetEnvironmentVariable("CADHOST_LOG", log);
+            CadHost.Host.Attach();
+            try { calls(); }
+            finally { CadHost.Host.Detach(); Environment.SetEnvironmentVariable("CADHOST_LOG", null); }
+            return File.ReadAllLines(log).Where(l => !l.StartsWith("AdxGetDlgString")).ToArray();
+        }
+
+        static void GeneralSettingsOk() =>
+            Ui.Run(() => new KalipsiClass().RunGeneralSettingsDialog(), f => C<Button>(f, "OKBtn").PerformClick());
+
+        [Fact]
+        public void ContourDistancesFollowTheirRulesAndReachTheCad()
+        {
             bool vegetationWithoutStreet = true, warned = false, notWarned = true;
             string neighbour = null;
-            Ui.Run(() => new KalipsiClass().RunConturSettings(), f =>
+            string[] calls = ThroughTheHost(() => { GeneralSettingsOk(); Ui.Run(() => new KalipsiClass().RunConturSettings(), f =>
             {
                 bool Vegetation() => (bool)Ui.Field(f, "ContEnabledVegetation");
                 C<Button>(f, "btContourVegetation").PerformClick();
@@ -59,11 +74,42 @@ namespace Tests
                 C<TextBox>(f, "edDeltaNeighbor").Text = "3";
                 neighbour = C<TextBox>(f, "edDistanceNeighbor").Text;
                 C<Button>(f, "OKBtn").PerformClick();
-            });
+            }); });
             Assert.False(vegetationWithoutStreet);
             Assert.True(warned);
             Assert.True(notWarned);
             Assert.Equal("15", neighbour);   // delta + height × factor
+            // The site drawn by the general settings has four profile items; the first one carries the distances.
+            string[] sent = calls.Single(c => c.StartsWith("AdxKalipsiContourSettings")).Split('\t');
+            Assert.Equal(new[] { "1", CadHost.Host.SiteLayer.ToString() }, sent.Skip(1).Take(2));
+            var items = new OffesetDataClass();
+            items.FromXML(sent[3]);
+            Assert.Equal(CadHost.Host.SiteSides, items.datas.Length);
+            Assert.Equal(new[] { 30.0, 30.0, 15.0 }, new[] { items.datas[0].distStreet, items.datas[0].distVegetation, items.datas[0].distNeighbor });
+            Assert.True(items.datas[0].enaStreet && items.datas[0].enaVegetation);
+        }
+
+        [Fact]
+        public void EditOptionsLoadsTheObjectAndKeepsAChangedSetting()
+        {
+            string[] calls = ThroughTheHost(() =>
+            {
+                GeneralSettingsOk();
+                Ui.Run(() => new KalipsiClass().EditOptions(1), f =>
+                {
+                    // Where the user clicks: the box that shows there.
+                    ((CheckBox)f.GetChildAtPoint(new System.Drawing.Point(20, 288))).Checked = true;
+                    C<Button>(f, "OKBtn").PerformClick();
+                });
+            });
+            Assert.Contains("AdxKalipsiLoadVariablesCOM\t1", calls);
+            foreach (string name in new[] { "AdxKalipsiSaveVariablesCOM", "AdxKalipsiUpdateCOM" })
+            {
+                var data = new tsGeneralSettingsForm.KalipsiDataContainer();
+                data.FromXML(calls.Single(c => c.StartsWith(name)).Split('\t')[1]);
+                Assert.Equal(1, data.kalipsiID);
+                Assert.True(data.cbHeightfromTerrain);
+            }
         }
 
         [Fact]

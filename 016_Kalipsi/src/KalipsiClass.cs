@@ -135,6 +135,16 @@ namespace Kalipsi
                 startup = false;
                 actContour = 0;
             
+            // The object's settings as the CAD keeps them, with its profile items; no host, nothing loaded.
+            JaldaraXP.LoadVariables(ref tsGeneralSettingsForm.sdata, KalipsiID);
+            if (tsGeneralSettingsForm.sdata != null)
+            {
+                tsGeneralSettingsForm.kdata = new tsGeneralSettingsForm.KalipsiDataContainer();
+                tsGeneralSettingsForm.kdata.FromXML(tsGeneralSettingsForm.sdata);
+                kalipsiID = tsGeneralSettingsForm.kdata.kalipsiID;
+                profItemCount = tsGeneralSettingsForm.kdata.profItemCount;
+                kalipsiLayerID = tsGeneralSettingsForm.kdata.KalipsiLayerId;
+            }
             JaldaraXP.SwUndo(0);
             var asdf = new tsGeneralSettingsForm(tsGeneralSettingsForm.sdata);
             asdf.btUpdate.Visible = true;

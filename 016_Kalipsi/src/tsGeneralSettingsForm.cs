@@ -110,12 +110,13 @@ namespace Kalipsi
 
         /// <summary>
         /// Builds all controls immediately by running the load handler, so the fields exist before
-        /// the form is shown.
+        /// the form is shown; the Load event then builds no second set.
         /// </summary>
         public tsGeneralSettingsForm(string sdata)
             : this()
         {
             tsGeneralSettingsForm_Load(this, null);
+            Load -= tsGeneralSettingsForm_Load;
         }
 
         private void tsGeneralSettingsForm_Load(object sender, EventArgs e)

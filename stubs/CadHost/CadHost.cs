@@ -2,7 +2,8 @@
 //   mono out/CadHost.exe <assembly> <Namespace.Class> <Method> [args...] [. <Method> [args...]]...
 // creates the class by its full name, as COM's CreateObject would, converts each argument to the
 // parameter's type, calls the method and prints what it returns; after "." the next method is called on
-// the object returned; "new" as the first method creates the class with those arguments. An array argument is
+// the object returned (after a method that returns nothing, the same object); "new" as the first method creates the
+// class with those arguments. While it runs, the hosted classes find the CAD's exports (Host.cs). An array argument is
 // ';'-separated (a 2-D one, and a dictionary: rows by ';', cells by ','); an object of another class is created
 // and filled by its FillData (then FillExData) with ','-separated values.
 using System;
@@ -23,6 +24,7 @@ namespace CadHost
                 Console.Error.WriteLine("usage: CadHost <assembly> <Namespace.Class> <Method> [args...]");
                 return 2;
             }
+            Host.Attach();
             string path = File.Exists(args[0]) ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, args[0]);
             Type type = Assembly.LoadFrom(File.Exists(path) ? path : path + ".dll").GetType(args[1], true);
             object target = null;
@@ -38,11 +40,15 @@ namespace CadHost
                     continue;
                 }
                 MethodInfo method = type.GetMethods().First(m => m.Name == words[0] && m.GetParameters().Length == values.Length);
-                target = method.Invoke(method.IsStatic ? null : target ?? Activator.CreateInstance(type), Arguments(method.GetParameters(), values, 0));
+                if (target == null && !method.IsStatic)
+                    target = Activator.CreateInstance(type);
+                object result = method.Invoke(method.IsStatic ? null : target, Arguments(method.GetParameters(), values, 0));
+                if (method.ReturnType == typeof(void))
+                    continue;
+                target = result;
                 if (c == calls.Length - 1 || target == null)
                 {
-                    if (method.ReturnType != typeof(void))
-                        Console.WriteLine(target ?? "null");
+                    Console.WriteLine(target ?? "null");
                     break;
                 }
                 type = target.GetType();
