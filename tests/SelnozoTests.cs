@@ -9,15 +9,15 @@ namespace Tests
 {
     public class SelnozoTests
     {
-        /// <summary>Starts Selnozo as its Main does, ticks the given boxes and presses OK.</summary>
-        static HSSFWorkbook Export(params string[] tick)
+        /// <summary>Starts Selnozo as its Main does, lets choose set the window, and presses OK.</summary>
+        static HSSFWorkbook Export(System.Action<Form> choose = null)
         {
             string dir = Ui.TempDir();
             string xml = Path.Combine(dir, "export.xml"), xls = Path.Combine(dir, "out.xls");
             File.Copy(Ui.Data("selnozo.xml"), xml);
             var messages = Ui.Run(() => Ui.Call(typeof(Form1), null, "Main", (object)new[] { xml, xls }), form =>
             {
-                foreach (string box in tick) Ui.Control<CheckBox>(form, box).Checked = true;
+                choose?.Invoke(form);
                 Ui.Control<Button>(form, "buttonOK").PerformClick();
             });
             Assert.Contains(messages, m => m.Contains("ALLBudget-Export Beendet!"));
@@ -47,9 +47,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ChosenBuildingOffersItsOwnFloors()
+        {
+            string[] offered = null;
+            var book = Export(f =>
+            {
+                Ui.Control<ComboBox>(f, "BuildingCB").SelectedItem = "Haus B";
+                var floors = Ui.Control<ComboBox>(f, "levelComboBox");
+                offered = floors.Items.Cast<string>().ToArray();
+                floors.SelectedItem = "UG";
+            });
+            Assert.Equal(new[] { "UG" }, offered);
+            var rooms = Ui.Rows(book, "TransferBW1").Skip(1).ToList();
+            Assert.Equal("12", rooms[0][0]);
+            Assert.Equal("Laden", rooms[0][5]);
+            Assert.Equal(2, rooms.Count);
+        }
+
+        [Fact]
         public void AllBuildingsExportsEveryFloorOfEveryBuilding()
         {
-            var book = Export("allBuildingCheckBox");
+            var book = Export(f => Ui.Control<CheckBox>(f, "allBuildingCheckBox").Checked = true);
             var ids = Ui.Rows(book, "TransferBW1").Skip(1).Select(r => r[0]).ToList();
             Assert.Contains("10", ids);
             Assert.Contains("11", ids);

@@ -40,9 +40,6 @@ namespace WoFlVReport
             mALVersionString = alVersion;
             mRoomRowsPerSheet = new List<int>();
             mAlData = new JaldaRaDB.JaldaRaData();
-            // The form stays disabled until the Shown handler has imported the data and filled the
-            // floor list, so no export can start on an empty data set.
-            this.Enabled = false;
         }
 
         private void btStartExport_Click(object sender, EventArgs e)
@@ -253,8 +250,10 @@ namespace WoFlVReport
                 if (!mExportDocument.SaveFile(fileDialog.FileName))
                     return false;
 
+                // Mono hands no document on to the desktop: on Unix the desktop's opener takes it.
                 if (cbOpenExportFile.Checked)
-                    System.Diagnostics.Process.Start(fileDialog.FileName);
+                    System.Diagnostics.Process.Start(Environment.OSVersion.Platform == PlatformID.Unix
+                        ? new ProcessStartInfo("xdg-open", "\"" + fileDialog.FileName + "\"") : new ProcessStartInfo(fileDialog.FileName));
                 return true;
             }
             else
@@ -675,6 +674,10 @@ namespace WoFlVReport
 
         private void WoFlVReportMainForm_Shown(object sender, EventArgs e)
         {
+            // The form stays disabled until the import has filled the floor list, so no export can
+            // start on an empty data set. Disabled only once shown: a form disabled before it has a
+            // window takes no mouse clicks under Mono after it is enabled again.
+            this.Enabled = false;
 
             FillTemplateBox();
 

@@ -33,10 +33,10 @@ namespace PSTaskDialog
         {
             int chosen = -1;
             using (Form form = new Form { Text = Title, Width = EmulatedFormWidth, FormBorderStyle = FormBorderStyle.FixedDialog,
-                MaximizeBox = false, MinimizeBox = false, StartPosition = FormStartPosition.CenterScreen, AutoSize = true })
+                MaximizeBox = false, MinimizeBox = false, StartPosition = FormStartPosition.CenterScreen })
             {
-                FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, Dock = DockStyle.Fill, AutoSize = true,
-                    Padding = new Padding(10), WrapContents = false };
+                FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true,
+                    AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(10), WrapContents = false };
                 panel.Controls.Add(new Label { Text = MainInstruction, AutoSize = true, MaximumSize = new Size(EmulatedFormWidth - 40, 0),
                     Font = new Font(form.Font.FontFamily, form.Font.Size + 2, FontStyle.Bold) });
                 panel.Controls.Add(new Label { Text = Content, AutoSize = true, MaximumSize = new Size(EmulatedFormWidth - 40, 0) });
@@ -57,6 +57,7 @@ namespace PSTaskDialog
                     form.CancelButton = cancel;
                 }
                 form.Controls.Add(panel);
+                form.ClientSize = panel.GetPreferredSize(Size.Empty);   // every button and the check box show
                 form.ShowDialog(Owner);
                 VerificationChecked = verification.Checked;
             }

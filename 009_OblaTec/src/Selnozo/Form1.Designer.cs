@@ -74,7 +74,7 @@ namespace Selnozo
             this.BuildingCB.Name = "BuildingCB";
             this.BuildingCB.Size = new System.Drawing.Size(162, 21);
             this.BuildingCB.TabIndex = 2;
-            this.BuildingCB.TextChanged += new System.EventHandler(this.BuildingCB_TextChanged);
+            this.BuildingCB.SelectedIndexChanged += new System.EventHandler(this.BuildingCB_TextChanged);
             // 
             // allBuildingCheckBox
             // 
