@@ -29,6 +29,9 @@ namespace WPFLibrary.Dialogs
         protected List<ICloudUser> listUsers;
 
         public ICloudUser User { get => _user; set => _user = value; }
+
+        /// <summary>A user counts as signed in once the sign-in has filled in the name (a new user's Id is made up on reading).</summary>
+        public bool IsSignedIn => !string.IsNullOrEmpty(User?.Name);
         private string _dataFolderRoot = "c:\\1\\";
         /// <summary>
         /// The folder of the users' files (the host's local cloud folder); it always ends with a separator.

@@ -14,7 +14,8 @@ namespace WPFLibrary.Dialogs.ICloudDialogs
         public CloudBrowseDialog(string destinationFolder)
         {
             InitializeComponent();
-            _destinationFolder = destinationFolder;
+            // The manager joins folder and file name as they are.
+            _destinationFolder = destinationFolder.EndsWith("\\") ? destinationFolder : destinationFolder + "\\";
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)

@@ -58,12 +58,12 @@ namespace ALS.Net
 
         public static bool isLogged(string localCloudFolder)
         {
-            return IManager.manager != null && IManager.manager.User != null;
+            return IManager.manager != null && IManager.manager.IsSignedIn;
         }
 
         public static string getLoggedUserName(string localCloudFolder)
         {
-            return IManager.manager?.User?.Name ?? "";
+            return isLogged(localCloudFolder) ? IManager.manager.User.Name : "";
         }
     }
 }
