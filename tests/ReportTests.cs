@@ -9,6 +9,9 @@ using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
 using ALS.IO;
+using PdfSharp.Drawing;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.IO;
 using Xunit;
 
 namespace Tests
@@ -27,10 +30,20 @@ namespace Tests
             return types.ToDictionary(t => t, t => Data(files[t]));
         }
 
-        /// <summary>The lines of each page of a PDF that the stand-in wrote.</summary>
-        static List<string> PdfLines(string path) =>
-            Regex.Matches(Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(path)), @"\(((?:\\.|[^\\)])*)\) Tj").Cast<Match>()
+        /// <summary>A page's content, its streams unpacked.</summary>
+        static string Content(PdfPage page) => string.Concat(Enumerable.Range(0, page.Contents.Elements.Count)
+            .Select(i => Encoding.GetEncoding(1252).GetString(page.Contents.Elements.GetDictionary(i).Stream.UnfilteredValue)));
+
+        /// <summary>The lines of text that the pages show.</summary>
+        static List<string> TextLines(IEnumerable<PdfPage> pages) =>
+            pages.SelectMany(p => Regex.Matches(Content(p), @"\(((?:\\.|[^\\)])*)\) Tj").Cast<Match>())
                 .Select(m => Regex.Replace(m.Groups[1].Value, @"\\(.)", "$1")).ToList();
+
+        static List<string> PdfLines(string path)
+        {
+            using (PdfDocument pdf = PdfReader.Open(path, PdfDocumentOpenMode.Import))
+                return TextLines(pdf.Pages);
+        }
 
         static TJaldaRaXP Export()
         {
@@ -129,16 +142,37 @@ namespace Tests
         [Fact]
         public void CoverIsAPictureOfPageOneOrAppendedToThePdf()
         {
-            string pdf = Path.Combine(Ui.TempDir(), "two.pdf");
-            File.Copy(_report.Pdf, pdf);
-            InEnglish(() => new RTF(Ui.TempDir(), Data("export.xml"), Templates("Window", "Door", "Room and area", "Wall"), 50, 200)
+            // A target made elsewhere: one compressed A5 page with a frame.
+            string pdf = Path.Combine(Ui.TempDir(), "target.pdf");
+            using (var target = new PdfDocument())
+            {
+                target.Options.CompressContentStreams = true;
+                PdfPage own = target.AddPage();
+                own.Size = PdfSharp.PageSize.A5;
+                using (XGraphics g = XGraphics.FromPdfPage(own))
+                    g.DrawRectangle(XPens.Black, 50, 50, 200, 100);
+                target.Save(pdf);
+            }
+            InEnglish(() => new RTF(Ui.TempDir(), Data("export.xml"), Templates("Window", "Door", "Room and area", "Wall", "Object", "Project"), 50, 200)
                 .CreateRtf(pdf, Path.Combine(Ui.TempDir(), "cover.pdf"), null));
-            Assert.Equal(_report.Lines.Concat(_report.Lines), PdfLines(pdf));
+            using (PdfDocument merged = PdfReader.Open(pdf, PdfDocumentOpenMode.Import))
+            {
+                Assert.Equal(420, merged.Pages[0].Width.Point, 0);
+                Assert.Contains(" re", Content(merged.Pages[0]));
+                Assert.Equal(_report.Lines, TextLines(merged.Pages.Cast<PdfPage>().Skip(1)));
+            }
 
+            // Page 1 at 300 dpi: its first line begins 56 pt (233 px) from the top left, 10 pt high.
             string png = Path.Combine(Ui.TempDir(), "cover.png");
             new RTF(Ui.TempDir(), Data("export.xml"), Templates("Window", "Door", "Room and area", "Wall"), 50, 200).CreateRtf(null, png, null);
-            using (var image = System.Drawing.Image.FromFile(png))
-                Assert.Equal(new[] { 2481, 3507 }, new[] { image.Width, image.Height });
+            using (var image = new System.Drawing.Bitmap(png))
+            {
+                Assert.Equal(new[] { 2481, 3507, 300 }, new[] { image.Width, image.Height, (int)Math.Round(image.HorizontalResolution) });
+                var ink = Enumerable.Range(0, 600).SelectMany(y => Enumerable.Range(0, 1200).Where(x => image.GetPixel(x, y).R < 128).Select(x => (x, y))).ToList();
+                Assert.InRange(ink.Min(p => p.x), 233, 245);
+                Assert.InRange(ink.Min(p => p.y), 233, 250);
+                Assert.InRange(ink.Where(p => p.y < 233 + 58).Max(p => p.y) - ink.Min(p => p.y), 25, 42);
+            }
         }
 
         [Fact]

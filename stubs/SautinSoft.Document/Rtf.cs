@@ -176,14 +176,5 @@ namespace SautinSoft.Document
                 File.WriteAllBytes(path, file.ToArray());
             }
         }
-
-        /// <summary>The lines of each page of a PDF written by Write.</summary>
-        public static List<List<string>> Read(string path)
-        {
-            string pdf = Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(path));
-            return Regex.Matches(pdf, @"stream\nBT(.*?)ET\nendstream", RegexOptions.Singleline).Cast<Match>()
-                .Select(m => Regex.Matches(m.Groups[1].Value, @"\(((?:\\.|[^\\)])*)\) Tj").Cast<Match>()
-                    .Select(l => Regex.Replace(l.Groups[1].Value, @"\\(.)", "$1")).ToList()).ToList();
-        }
     }
 }
