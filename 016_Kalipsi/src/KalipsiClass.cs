@@ -80,13 +80,20 @@ namespace Kalipsi
             // The host returns updated XML in sdata, which is parsed before the IDs are copied
             // out.
             int ret = JaldaraXP.DrawREBounds(false, ref tsGeneralSettingsForm.sdata);
+            TakeObjectData();
+
+            JaldaraXP.ReDraw(0);
+        }
+
+        /// <summary>The object's data as the CAD gave it back (sdata): its id, profile items and layer.</summary>
+        private static void TakeObjectData()
+        {
+            tsGeneralSettingsForm.kdata = tsGeneralSettingsForm.kdata ?? new tsGeneralSettingsForm.KalipsiDataContainer();
             tsGeneralSettingsForm.kdata.FromXML(tsGeneralSettingsForm.sdata);
 
             kalipsiID = tsGeneralSettingsForm.kdata.kalipsiID;
             profItemCount = tsGeneralSettingsForm.kdata.profItemCount;
             kalipsiLayerID = tsGeneralSettingsForm.kdata.KalipsiLayerId;
-
-            JaldaraXP.ReDraw(0);
         }
 
         public void RunConturSettings()
@@ -138,13 +145,7 @@ namespace Kalipsi
             // The object's settings as the CAD keeps them, with its profile items; no host, nothing loaded.
             JaldaraXP.LoadVariables(ref tsGeneralSettingsForm.sdata, KalipsiID);
             if (tsGeneralSettingsForm.sdata != null)
-            {
-                tsGeneralSettingsForm.kdata = new tsGeneralSettingsForm.KalipsiDataContainer();
-                tsGeneralSettingsForm.kdata.FromXML(tsGeneralSettingsForm.sdata);
-                kalipsiID = tsGeneralSettingsForm.kdata.kalipsiID;
-                profItemCount = tsGeneralSettingsForm.kdata.profItemCount;
-                kalipsiLayerID = tsGeneralSettingsForm.kdata.KalipsiLayerId;
-            }
+                TakeObjectData();
             JaldaraXP.SwUndo(0);
             var asdf = new tsGeneralSettingsForm(tsGeneralSettingsForm.sdata);
             asdf.btUpdate.Visible = true;

@@ -47,10 +47,10 @@ static void *call(const char *name, const char *numbers, const unsigned char *a,
 
 #define NUMBERS(...) char numbers[256]; snprintf(numbers, sizeof numbers, __VA_ARGS__)
 
-int AdxGetDlgString(int stringID, void **text)
+int AdxGetDlgString(int stringID, void **dlgString)
 {
     NUMBERS("%d", stringID);
-    *text = call("AdxGetDlgString", numbers, NULL, NULL, NULL);
+    *dlgString = call("AdxGetDlgString", numbers, NULL, NULL, NULL);
     return 0;
 }
 
