@@ -165,6 +165,7 @@ namespace BimAddon
                 var response = await func.Invoke(httpClient);
                 if (response.StatusCode == HttpStatusCode.Unauthorized && relogin)
                 {
+                    TokenStore.Clear();
                     await Login();
                     return await CallApi(false, apiUri, func);
                 }
