@@ -142,7 +142,7 @@ namespace BimAddon
             {
                 var contentType = responseMessage.Content.Headers.ContentType?.MediaType;
                 var content = responseMessage.Content.ReadAsByteArrayAsync().Result;
-                var fileName = responseMessage.Content.Headers.ContentDisposition?.FileName;
+                var fileName = responseMessage.Content.Headers.ContentDisposition?.FileName ?? "";
                 fileName = fileName.Trim('"');
 
                 var arr = fileName.Split('.');
