@@ -234,7 +234,7 @@ namespace BimAddon
                     return true;
                 }
 
-                return AccessTokenExpirationUtc.Value.AddMinutes(_getNewTokenBeforeExpireInMinutes) < DateTime.UtcNow;
+                return AccessTokenExpirationUtc.Value.AddMinutes(-_getNewTokenBeforeExpireInMinutes) < DateTime.UtcNow;
             }
         }
 
