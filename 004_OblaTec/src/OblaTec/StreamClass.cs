@@ -456,9 +456,10 @@ namespace OblaTec
 		public bool __ItemTypeSpecified;
 		
 		/// <summary>
-		/// This field is public and, without XmlIgnore, is also picked up by XmlSerializer as a
-		/// child element next to the Data text.
+		/// This field is public, so XmlIgnore keeps XmlSerializer from writing it as a child
+		/// element next to the Data text.
 		/// </summary>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public string _data;
 		
 		/// Count
