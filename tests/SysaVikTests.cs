@@ -10,9 +10,11 @@ namespace Tests
 {
     public class SysaVikTests
     {
-        static OblaTec.TJaldaRaXP Model(string uValue = "0.3")
+        static OblaTec.TJaldaRaXP Model(string uValue = null)
         {
-            string xml = System.IO.File.ReadAllText(Ui.Data("sysavik_model.xml")).Replace("Value=\"0.3\"", "Value=\"" + uValue + "\"");
+            string xml = System.IO.File.ReadAllText(Ui.Data("sysavik_model.xml"));
+            if (uValue != null)
+                xml = System.Text.RegularExpressions.Regex.Replace(xml, "(Code=\"U-value\" vUnit=\"ENOPT\" Value=)\"[^\"]*\"", "$1\"" + uValue + "\"");
             return (OblaTec.TJaldaRaXP)new System.Xml.Serialization.XmlSerializer(typeof(OblaTec.TJaldaRaXP), new System.Xml.Serialization.XmlRootAttribute("JaldaRaXP"))
                 .Deserialize(new System.IO.StringReader(xml));
         }
@@ -47,15 +49,17 @@ namespace Tests
         [Fact]
         public void AUValueOverTheRequirementAsksAndNoAborts()
         {
-            // As the start sets it: the U-values are read with a decimal comma.
+            // As the start sets it.
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("hu-HU");
             var sz = new Szamitas(new int[17], new int[17], new int[17]);
             var asked = Ui.Run(() => Assert.False(sz.FeltoltBekertAdatok(Model("0.5"), 1)), answer: DialogResult.No);
             Assert.StartsWith("Folytatja?: Egy vagy több rétegrend nem felel meg a hőátbocsájtási", asked[0]);
             Assert.Contains(asked, m => m.EndsWith("Számítás megállítva.", System.StringComparison.Ordinal));
             asked = Ui.Run(() => Assert.True(sz.FeltoltBekertAdatok(Model("0.5"), 1)), answer: DialogResult.Yes);
-            Assert.Single(asked);
-            Assert.Empty(Ui.Run(() => Assert.True(new Szamitas(new int[17], new int[17], new int[17]).FeltoltBekertAdatok(Model(), 1))));
+            Assert.Equal(2, asked.Count);
+            Assert.StartsWith("Folytatja?: Egy vagy több rétegrend nem felel meg a passzívház", asked[1]);
+            // Layers of passive-house quality meet both requirements.
+            Assert.Empty(Ui.Run(() => Assert.True(new Szamitas(new int[17], new int[17], new int[17]).FeltoltBekertAdatok(Model("0.1"), 1))));
         }
 
         [Fact]

@@ -87,7 +87,7 @@ namespace SysaVik
         [STAThread]
         private static void Main(string[] args)
         {
-            // A Hungarian program: Szamitas reads U-values with a decimal comma.
+            // A Hungarian program: numbers are shown with a decimal comma.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("hu-HU");
             Application.EnableVisualStyles();
             string model = args.Length > 0 ? args[0] : Ask("CAD export (*.xml)|*.xml");

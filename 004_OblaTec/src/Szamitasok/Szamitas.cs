@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -577,8 +578,8 @@ namespace Szamitasok
                     {
                         if (myALData.Walls[i].UserParams[j].Code == U_valueTID && myALData.Walls[i].UserParams[j].vUnit == ParameterTID)
                         {                       
-                            string uvalue = myALData.Walls[i].UserParams[j].Value.Replace('.', ',');
-                            return Convert.ToDouble(uvalue);
+                            string uvalue = myALData.Walls[i].UserParams[j].Value.Replace(',', '.');
+                            return Convert.ToDouble(uvalue, CultureInfo.InvariantCulture);
                         }
                     }
                     break; //csak egy ilyen wallID van
@@ -599,8 +600,8 @@ namespace Szamitasok
                     {
                         if (myALData.Slabs[i].UserParams[j].Code == U_valueTID && myALData.Slabs[i].UserParams[j].vUnit == ParameterTID)
                         {
-                            string uvalue = myALData.Slabs[i].UserParams[j].Value.Replace('.', ',');
-                            return Convert.ToDouble(uvalue);
+                            string uvalue = myALData.Slabs[i].UserParams[j].Value.Replace(',', '.');
+                            return Convert.ToDouble(uvalue, CultureInfo.InvariantCulture);
                         }
                     }
                     break; //csak egy ilyen wallID van
@@ -848,8 +849,8 @@ namespace Szamitasok
                     {
                         if (myALData.Roofs[i].UserParams[j].Code == U_valueTID && myALData.Roofs[i].UserParams[j].vUnit == ParameterTID)
                         {
-                            string uvalue = myALData.Roofs[i].UserParams[j].Value.Replace('.', ',');
-                            return Convert.ToDouble(uvalue);
+                            string uvalue = myALData.Roofs[i].UserParams[j].Value.Replace(',', '.');
+                            return Convert.ToDouble(uvalue, CultureInfo.InvariantCulture);
                         }
                     }
                     break; //csak egy ilyen wallID van
@@ -958,7 +959,7 @@ namespace Szamitasok
                                             // ones to F31. cacheIds stops an opening reached
                                             // through several rooms or walls from being counted
                                             // twice.
-                                            if (myALData.Windows[ji].FrontProfile.Area >= 500000 && !cacheIds.Contains(myALData.Windows[ji].ID))
+                                            if (myALData.Windows[ji].FrontProfile.Area >= 500000 && myALData.Windows[ji].GlassWallFlag != 1 && !cacheIds.Contains(myALData.Windows[ji].ID))
                                             {
                                                 sum += myALData.Windows[ji].FrontProfile.Area;
                                                 if (U_value_data.ContainsKey(7))
@@ -1062,7 +1063,7 @@ namespace Szamitasok
                                     {
                                         if (myALData.Windows[ji].ID == arr1[val])
                                         {
-                                            if (myALData.Windows[ji].FrameStructureKind == 2 && myALData.Windows[ji].FrontProfile.Area >= 500000
+                                            if (myALData.Windows[ji].FrameStructureKind == 2 && myALData.Windows[ji].FrontProfile.Area >= 500000 && myALData.Windows[ji].GlassWallFlag != 1
                                                 && !cacheIds.Contains(myALData.Windows[ji].ID))
                                             {
                                                 sum += myALData.Windows[ji].FrontProfile.Area;
@@ -1160,9 +1161,8 @@ namespace Szamitasok
                                         {
                                             // Every frame kind except 3, including kind 2, is
                                             // accepted below 0.5 m². Each CalcF29–F32 call has its
-                                            // own cacheIds, so a glass-wall window of 0.5 m² or
-                                            // more with frame kind 0–2 is added to F32 as well as
-                                            // to F29 or F30.
+                                            // own cacheIds, so F29 and F30 skip glass-wall windows
+                                            // of 0.5 m² or more, which are counted only in F32.
                                             if (myALData.Windows[ji].FrameStructureKind != 3 && myALData.Windows[ji].FrontProfile.Area < 500000 && !cacheIds.Contains(myALData.Windows[ji].ID))
                                             {
                                                 sum += myALData.Windows[ji].FrontProfile.Area;
@@ -1589,7 +1589,7 @@ namespace Szamitasok
                         {
                             flagToLowUV = false;
                         }
-                        if (values[i].Value <= PHFF_Array[key])
+                        if (values[i].Value > PHFF_Array[key])
                         {
                             flagToHighUV = false;
                         }
