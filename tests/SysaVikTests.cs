@@ -69,5 +69,13 @@ namespace Tests
             Assert.Equal(new[] { 0, 0, 1, 1, 2, 3, 4, 5, 8, 9, 9 },
                 new[] { 10, 55, 55.5, 75, 80, 100, 120, 150, 340, 341, 5000 }.Select(v => t.MinositestSzamol(v)));
         }
+
+        [Fact]
+        public void Table2BandsMeetWithoutOverlapOrGap()
+        {
+            // Column 1 (input 0.2): -0.3 in the tenth band, -0.26 and -0.23 at its widened upper edge, -0.2 in the open last band.
+            var t = new Tablazatok.Tablazatok();
+            Assert.Equal(new[] { 0.15, 0.15, 0.15, 0.10 }, new[] { -0.3, -0.26, -0.23, -0.2 }.Select(a => t.SzamolTablazat2(0.2, a)[0]));
+        }
     }
 }

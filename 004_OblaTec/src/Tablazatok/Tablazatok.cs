@@ -126,12 +126,12 @@ namespace Tablazatok
             double[] resArray = new double[9];
             // The first band is open below and the last one is open above, through its maximum of
             // 1000.
-            double[] minerteks = { -1000, -6, -5, -4, -3, -2, -1.5, -1, -0.7, -0.4, -0.25 };
+            double[] minerteks = { -1000, -6, -5, -4, -3, -2, -1.5, -1, -0.7, -0.4, -0.20 };
             double[] maxerteks = { -6, -5.05, -4.05, -3.05, -2.05, -1.55, -1.05, -0.75, -0.45, -0.25, 1000 };
             int isincluded;
 
             // Tabla 2 Value 1 >=16
-            double[] kimenet = { 1.2, 1.1, 0.95, 0.85, 0.7, 0.55, 0.45, 0.35, 0.30, 1.50, 0.10 };
+            double[] kimenet = { 1.2, 1.1, 0.95, 0.85, 0.7, 0.55, 0.45, 0.35, 0.30, 0.15, 0.10 };
 
             if ((input >= 0.001) && (input < 0.395))
                 isincluded = 1;
@@ -1651,8 +1651,8 @@ namespace Tablazatok
             }
 
             /// <summary>
-            /// Same banding rule as table 1, with 11 bands. The tenth band widens only its lower
-            /// edge, because its upper edge meets the open last band.
+            /// Same banding rule as table 1, with 11 bands: the tenth band widens both edges and
+            /// meets the open last band.
             /// </summary>
             public double Kiszamit()
             {
@@ -1670,7 +1670,7 @@ namespace Tablazatok
                         output += ArrValues[i];
                 }
 
-                if ((adat > ArrMinValues[9] - 0.025) && (adat <= ArrMaxValues[9]))
+                if ((adat > ArrMinValues[9] - 0.025) && (adat <= ArrMaxValues[9] + 0.025))
                     output += ArrValues[9];
 
                 if ((adat > ArrMinValues[10] - 0.025))
