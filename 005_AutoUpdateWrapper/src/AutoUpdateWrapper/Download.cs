@@ -79,10 +79,10 @@ namespace AutoUpdateWrapper
             HttpWebResponse response = request.GetResponse() as HttpWebResponse;
             response.Close();
             string fileSize = response.Headers.Get("Content-Length");
-            int sizeInBytes;
-            if (Int32.TryParse(fileSize, out sizeInBytes))
+            long sizeInBytes;
+            if (Int64.TryParse(fileSize, out sizeInBytes))
             {
-                size = sizeInBytes / 1024 / 1024;
+                size = sizeInBytes / 1024.0 / 1024.0;
             }
             return size;
         }
