@@ -85,6 +85,7 @@ namespace AutoUpdateWrapper
             {
                 _workingIndex++;
                 StartDownload();
+                return;
             }
             if (_workingIndex >= _patches.Count-1)
             {
