@@ -371,8 +371,8 @@ namespace AutoUpdateWrapper
             xml += "\t<PatchType>" + ((int)InstallMode).ToString() + "</PatchType>\n";
             xml += "\t\t<Mandatory>" + IsMandatory.ToString().ToLower() + "</Mandatory>\n";
             xml += "\t\t<Version>" + (PatchVersion == null ? "" : PatchVersion.ToString()) + "</Version>\n";
-            xml += "\t\t<Description>" + Description + "</Description>\n";
-            xml += "\t\t<LongText>" + LongText + "</LongText>\n";
+            xml += "\t\t<Description>" + System.Security.SecurityElement.Escape(Description) + "</Description>\n";
+            xml += "\t\t<LongText>" + System.Security.SecurityElement.Escape(LongText) + "</LongText>\n";
             xml += "\t\t<InfoURL>" + (InfoURL == null ? "" : InfoURL.ToString()) + "</InfoURL>\n";
             xml += "\t\t<ReleaseDate>" + ReleaseDate.ToString() + "</ReleaseDate>\n";
             xml += "\t\t<InstallDate>" + InstallDate.ToString() + "</InstallDate>\n";
