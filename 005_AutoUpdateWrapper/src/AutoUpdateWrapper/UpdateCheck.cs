@@ -163,9 +163,10 @@ namespace AutoUpdateWrapper
             try
             {
                 RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\App Paths\\JaldaRaXP" + this.CurrentALVersion + ".exe");
-                alExe = key.GetValue("Path").ToString() + "JaldaRaXP" + CurrentALVersion + ".bin";
+                var alPath = key.GetValue("Path").ToString();
+                alExe = alPath + "JaldaRaXP" + CurrentALVersion + ".bin";
                 if (Int32.Parse(CurrentALVersion) < 2013)
-                    alExe = "\\exe\\" + alExe;
+                    alExe = Path.Combine(alPath, "exe", "JaldaRaXP" + CurrentALVersion + ".bin");
             }
             catch 
             {
