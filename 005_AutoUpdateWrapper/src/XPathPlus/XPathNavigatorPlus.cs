@@ -149,12 +149,12 @@ namespace XPathPlus
 
         public override bool IsSamePosition(XPathNavigator other)
         {
-            return this._navigator.IsSamePosition(other);
+            return this._navigator.IsSamePosition(other is XPathNavigatorPlus ? ((XPathNavigatorPlus)other)._navigator : other);
         }
 
         public override bool MoveTo(XPathNavigator other)
         {
-            return this._navigator.MoveTo(other);
+            return this._navigator.MoveTo(other is XPathNavigatorPlus ? ((XPathNavigatorPlus)other)._navigator : other);
         }
 
         public override bool MoveToFirstChild()
