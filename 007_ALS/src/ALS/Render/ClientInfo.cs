@@ -74,7 +74,7 @@ namespace ALS.Render
 
 		public bool IsConnected()
 		{
-			if (_status == ConnectionStatus.NotConnected)
+			if (_status != ConnectionStatus.Connected)
 			{
 				return false;
 			}
