@@ -66,8 +66,13 @@ namespace ALS.Render
 		{
 			lock (_ClientJob)
 			{
-				// Overwrites any previous job for this client; the job's status is forced to
+				// Releases any different previous job for this client; the job's status is forced to
 				// Rendering.
+				Job oldJob;
+				if (_ClientJob.TryGetValue(strClientName, out oldJob) && oldJob != job)
+				{
+					UnassignJobFromClient(strClientName);
+				}
 				_ClientJob[strClientName] = job;
 				job.AssignedTo = strClientName;
 				job.Status = RenderStatus.Rendering;
