@@ -297,7 +297,8 @@ namespace CALDEVIK.Render
 
             while (true)
             {
-                if (Status == RenderStatus.Rendering && _TheaRenderProcess != null)
+                Process process = TheaRenderProcess;
+                if (Status == RenderStatus.Rendering && process != null)
                 {
                     TimeSpan timespan = DateTime.Now - StatusTime;
                     // The dialog check runs at most once every 5 seconds, not on every 200 ms
@@ -308,7 +309,14 @@ namespace CALDEVIK.Render
                         StatusTime = DateTime.Now;
                         // A script-error box is handled only while the renderer's main window can
                         // still be found by its title.
-                        IntPtr hTheaWnd = CommonUtils.FindWindowByCaption(IntPtr.Zero, _TheaRenderProcess.MainWindowTitle);
+                        IntPtr hTheaWnd = IntPtr.Zero;
+                        try
+                        {
+                            hTheaWnd = CommonUtils.FindWindowByCaption(IntPtr.Zero, process.MainWindowTitle);
+                        }
+                        catch (InvalidOperationException)
+                        {
+                        }
                         if (hTheaWnd != IntPtr.Zero)
                         {
                             IntPtr hMsgBoxWnd = CommonUtils.FindWindowByCaption(IntPtr.Zero, "Script Error");
@@ -635,6 +643,7 @@ namespace CALDEVIK.Render
                         if (controlIDsave == 31004)
                         {
                             IntPtr hSaveDlg = IntPtr.Zero;
+                            uint nTries = 0;
 
                             do
                             {
@@ -660,11 +669,16 @@ namespace CALDEVIK.Render
                                     }
 
                                 }
-                            } while (hSaveDlg == IntPtr.Zero);
+                            } while (hSaveDlg == IntPtr.Zero && ++nTries < 10);
 
                         }
                     }
                 } while (!bSaveClicked && i < 10);
+
+                if (!bSaveClicked)
+                {
+                    return false;
+                }
 
                 Thread.Sleep(4000);
 
