@@ -171,11 +171,11 @@ namespace CALDEVIK
 				// finds the key written by a 64-bit install.
 				if (Environment.Is64BitOperatingSystem)
 				{
-					SafeNativeMethods.RegOpenKeyEx(RegistryHive.LocalMachine, ref strKey, 0, SafeNativeMethods.KEY_ALL_ACCESS | SafeNativeMethods.KEY_WOW64_64KEY, out hKey);
+					SafeNativeMethods.RegOpenKeyEx(RegistryHive.LocalMachine, ref strKey, 0, 0x20019 | SafeNativeMethods.KEY_WOW64_64KEY, out hKey);
 				}
 				else
 				{
-					SafeNativeMethods.RegOpenKeyEx(RegistryHive.LocalMachine, ref strKey, 0, SafeNativeMethods.KEY_ALL_ACCESS | SafeNativeMethods.KEY_WOW64_32KEY, out hKey);
+					SafeNativeMethods.RegOpenKeyEx(RegistryHive.LocalMachine, ref strKey, 0, 0x20019 | SafeNativeMethods.KEY_WOW64_32KEY, out hKey);
 				}
 				uint nType;
 				uint nSize = 1024;
