@@ -438,6 +438,7 @@ namespace OblaTec {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public bool __ItemTypeSpecified;
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string _data;
 
         [System.Xml.Serialization.XmlIgnore()]
