@@ -100,7 +100,7 @@ namespace Tests
             Assert.True(z.AddFile(zip, "report.txt", File1(dir, "r.txt", "report")));
             Assert.True(z.AddFolder(zip, folder));
             using (var archive = ZipFile.OpenRead(zip))
-                Assert.Equal(new[] { "report.txt", inner }, archive.Entries.Select(e => e.FullName));
+                Assert.Equal(new[] { "report.txt", "inner.txt" }, archive.Entries.Select(e => e.FullName));
             Assert.False(z.AddFile(Path.Combine(dir, "none.zip"), "x", inner));
         }
 

@@ -44,9 +44,9 @@ namespace BrileVan
                         ZipArchiveEntry fileToWrite = v.CreateEntry(fileName);
                         using (Stream writer = fileToWrite.Open())
                         {
-                            // The source is opened read-write and never disposed, so read-only
-                            // sources make this throw and return false.
-                            FileStream toWrite = new FileStream(filePath, FileMode.Open, FileAccess.ReadWrite);
+                            // The source is opened for reading only and shared, and is disposed after use.
+                            using (FileStream toWrite = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                            {
                             long length = toWrite.Length;
                             byte[] elements = new byte[length];
                             // Read is cast to int, so files over 2 GB fail, and a short read
@@ -57,6 +57,7 @@ namespace BrileVan
                                 {
                                     memStr.CopyTo(writer);
                                 }
+                            }
                             }
                         }
                     }
@@ -82,14 +83,16 @@ namespace BrileVan
                 return false;
             }
 
+            bool allAdded = true;
             foreach (string file in Directory.EnumerateFiles(folderPath, "*.*", SearchOption.AllDirectories))
             {
-                // The full path is used as the entry name, and the per-file results are ignored,
-                // so this returns true even if every add failed.
-                AddFile(zipFilePath, file, file);
+                // The path relative to the folder is used as the entry name, and any failed add
+                // makes this return false.
+                string entryName = file.Substring(folderPath.Length).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                allAdded &= AddFile(zipFilePath, entryName, file);
             }
             
-            return true;
+            return allAdded;
         }
     }
 }
