@@ -94,12 +94,21 @@ namespace FTPUploader
       {
         UploadSuccessful = up.uploadFiles(_FTPAddress, _username, _password, _Preparedfiles, this);
         _Preparedfiles.Clear();
+        _Preparedfiles = null;
       }
       // Keeps the final status text visible for a second before closing.
       System.Threading.Thread.Sleep(1000);
       // BeginInvoke, not Invoke: the UI thread may be blocked in Join, and Invoke would wait on it
       // forever.
-      frm.BeginInvoke(new FormCloser(frm.Close));
+      try
+      {
+        if (!frm.IsDisposed && frm.IsHandleCreated)
+          frm.BeginInvoke(new FormCloser(frm.Close));
+      }
+      catch (InvalidOperationException)
+      {
+        // the form was closed already
+      }
     }
 
     /// <summary>
