@@ -95,7 +95,9 @@ namespace Tests
                 Assert.Equal(new[] { "1", "Wohnen\nEG", "(4,00 x 5,00)", "(1,00 x 1,00)", "1", "19" }, wohnen);
                 var bad = rows.Single(r => r.Length > 1 && r[1].StartsWith("Bad"));
                 Assert.Equal(new[] { "(0,5 x (3,00 x 2,00))", "0,00", "0.5", "1.5" }, bad.Skip(2));
-                Assert.Contains(Ui.Rows(book, "W1___Nichtwohnr_ume"), r => r.Length > 1 && r[1].StartsWith("Keller"));
+                // No area below 1 m, some between 1 and 2 m: that band counts half.
+                var keller = Ui.Rows(book, "W1___Nichtwohnr_ume").Single(r => r.Length > 1 && r[1].StartsWith("Keller"));
+                Assert.Equal("((2,00 x 4,00) - ((2,00 x 3,00))) x 0,5", keller[3]);
             }
         }
 

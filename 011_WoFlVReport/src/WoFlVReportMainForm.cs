@@ -472,6 +472,7 @@ namespace WoFlVReport
                 }
 
                 tmpAreaString = GetAllAreas(roomRow.ID, JaldaRaDB.JaldaRaData.RoomBookAreaTypes.atNettoExcl, out fullArea9);
+                At10 = tmpAreaString;
 
                 // The "(At9 - (At10)) x 1,0" term is added only when the net total and the
                 // excluded total differ by more than resolution. fullArea values are raw Area sums
@@ -489,7 +490,7 @@ namespace WoFlVReport
 
                 tmpAreaString = GetAllAreas(roomRow.ID, JaldaRaDB.JaldaRaData.RoomBookAreaTypes.atNettoExcl2, out fullArea10);
                 // The second exclusion band is compared against the first, and the difference is
-                // halved. At10 is empty when the previous term was not added.
+                // halved. At10 holds the first exclusion band even when the previous term was not added.
                 if (tmpAreaString != "" && Math.Abs(fullArea9 - fullArea10) > resolution)
                 {
                     At11 = tmpAreaString;
