@@ -146,12 +146,11 @@ namespace WPFLibrary.Dialogs
                     Gitem.Id = item.Id;
                     Gitem.Name = item.Name;
                     Gitem.MimeType = item.MimeType;
-                    // Only the first parent is kept. An item with no parents makes this throw, and
-                    // the whole listing fails.
-                    Gitem.parent = item.Parents[0];
-                    // Convert.ToInt32 overflows above about 2 GB. Null sizes, such as folders,
-                    // become 0.
-                    Gitem.size = Convert.ToInt32(item.Size);
+                    // Only the first parent is kept. An item with no parents gets a null parent.
+                    Gitem.parent = (item.Parents != null && item.Parents.Count > 0) ? item.Parents[0] : null;
+                    // Sizes above int.MaxValue are capped at int.MaxValue. Null sizes, such as
+                    // folders, become 0.
+                    Gitem.size = (item.Size.HasValue && item.Size.Value > int.MaxValue) ? int.MaxValue : Convert.ToInt32(item.Size);
                     Gitem.type = System.IO.Path.GetExtension(item.Name);
                     bb.Add(Gitem);
                 }
@@ -234,7 +233,11 @@ namespace WPFLibrary.Dialogs
                         }
                     };
                     progbar.Show();
-                    await request.DownloadAsync(stream, cancelTokenSource.Token);
+                    var downloadProgress = await request.DownloadAsync(stream, cancelTokenSource.Token);
+                    if (downloadProgress.Status != DownloadStatus.Completed)
+                    {
+                        return false;
+                    }
                     string fileType = System.IO.Path.GetExtension(file.Name);
                     // Replace removes every occurrence of the extension text, not only the last
                     // one. For example "a.txt.txt" becomes "a".
@@ -327,13 +330,17 @@ namespace WPFLibrary.Dialogs
                                     // Version is null on a new body, so adding 1 still leaves it
                                     // null.
                                     body.Version = body.Version + 1;
-                                    using (var filestream = new FileStream(source, FileMode.Open))
+                                    using (var filestream = new FileStream(source, FileMode.Open, FileAccess.Read))
                                     {
                                         var request = driveService.Files.Update(body, item.Id, filestream, GetMimeType(source));
                                         request.ProgressChanged += (IUploadProgress progress) => { UploadProgressChanged(progress, size, progbar, dispatcher); };
                                         progbar.Show();
                                         request.Fields = "id";
-                                        await request.UploadAsync(cancelTokenSource.Token);
+                                        var uploadProgress = await request.UploadAsync(cancelTokenSource.Token);
+                                        if (uploadProgress.Status != UploadStatus.Completed)
+                                        {
+                                            return false;
+                                        }
                                     }
                                     return true;
                                 }
@@ -353,13 +360,17 @@ namespace WPFLibrary.Dialogs
                 // Parents are set only on create. Drive does not accept them in a plain update
                 // body.
                 body.Parents = parentlist;
-                using (var filestream = new FileStream(source, FileMode.Open))
+                using (var filestream = new FileStream(source, FileMode.Open, FileAccess.Read))
                 {
                     var request = driveService.Files.Create(body, filestream, GetMimeType(source));
                     request.ProgressChanged += (IUploadProgress progress) => { UploadProgressChanged(progress, size, progbar, dispatcher); };
                     progbar.Show();
                     request.Fields = "id";
-                    await request.UploadAsync(cancelTokenSource.Token);
+                    var uploadProgress = await request.UploadAsync(cancelTokenSource.Token);
+                    if (uploadProgress.Status != UploadStatus.Completed)
+                    {
+                        return false;
+                    }
                 }
                 return true;
             }
