@@ -33,10 +33,19 @@ namespace WPFLibrary.Dialogs
         {
             this.signInEnd = false;
             var msaAuthProvider = new MsaAuthenticationProvider(this.oneDriveClientId, this.oneDriveReturnUrl, this.scopes, new CredentialVault(this.oneDriveClientId));
-            // Restoring from the cache is started but not awaited yet. IsAuthenticated is checked
-            // right after, so an interactive sign-in can begin while the restore is still running.
+            // Restoring from the cache is awaited before IsAuthenticated is checked, so an
+            // interactive sign-in starts only after the restore has finished.
             Task authTask = msaAuthProvider.RestoreMostRecentFromCacheOrAuthenticateUserAsync();
             driveClient = new OneDriveClient(oneDriveBaseUrl, msaAuthProvider);
+            try
+            {
+                await authTask;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
+                return false;
+            }
 
             if (!msaAuthProvider.IsAuthenticated)
             {
@@ -54,8 +63,7 @@ namespace WPFLibrary.Dialogs
             }
             try
             {
-                // Exceptions from the cache restore appear only here. They are shown to the user
-                // and turned into false.
+                // Exceptions from the cache restore are shown to the user and turned into false.
                 await authTask;
                 this.signInEnd = true;
                 return true;
