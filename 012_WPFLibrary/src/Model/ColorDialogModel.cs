@@ -81,7 +81,7 @@ namespace WPFLibrary.Model
             XmlSerializer serializer = new XmlSerializer(typeof(ColorTables));
             // The file must exist; FileMode.Open throws otherwise and the exception is not caught
             // here.
-            using (FileStream fs = new FileStream(xmlLocation, FileMode.Open))
+            using (FileStream fs = new FileStream(xmlLocation, FileMode.Open, FileAccess.Read))
             {
                 ColorTableList = (ColorTables)serializer.Deserialize(fs);
             }
