@@ -123,8 +123,8 @@ namespace UploadProjectCSharp
             else
             {
                 var key = Registry.CurrentUser.OpenSubKey( $"SOFTWARE\\GalvaRix\\JaldaRa.XP{myALVersion}\\Environment Params" );
-                fn = key.GetValue( name:         "CurrentProject",
-                                   defaultValue: "" ).ToString();
+                fn = key?.GetValue( name:         "CurrentProject",
+                                    defaultValue: "" )?.ToString() ?? "";
 
             }
 
@@ -412,7 +412,7 @@ namespace UploadProjectCSharp
         /// </summary>
         private string StartUpload()
         {
-            if ( string.IsNullOrWhiteSpace( myUploadFile ) )
+            if ( !File.Exists( myUploadFile ) )
             {
                 return "Das Projekt wurde nicht gefunden!";
             }
@@ -528,6 +528,20 @@ namespace UploadProjectCSharp
             }
             if ( uploadCanceled )
             {
+                return;
+            }
+            if ( e.Error != null )
+            {
+                btStartUpload.Text = "Upload starten";
+                btCancel.Enabled = true;
+                lProgressValue.Text = "Fehler beim Upload";
+                pbUpload.Value = 0;
+                MessageBox.Show(  text: "Beim Upload ist folgender Fehler aufgetreten;\n\n" +
+                                        e.Error.Message + "\n\n" +
+                                        "Bitte kontaktieren Sie den PRISATRO Support direkt.",
+                                  caption: "Fehler beim Upload",
+                                  buttons: MessageBoxButtons.OK,
+                                  icon: MessageBoxIcon.Hand );
                 return;
             }
 
