@@ -136,7 +136,7 @@ namespace ALS.Forms
             _tr._workerThread.Start();
             // Wait a little bit for the worker thread to start to avoid a closing
             // of the unstarted thread if the user clicks Cancel
-            while (!_tr._workerThread.IsAlive)
+            while ((_tr._workerThread.ThreadState & System.Threading.ThreadState.Unstarted) != 0)
             { Thread.Sleep(10); }
         }
 
