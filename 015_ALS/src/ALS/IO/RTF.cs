@@ -13,6 +13,7 @@ using System.Runtime;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace ALS.IO
 {
@@ -1006,8 +1007,8 @@ namespace ALS.IO
 
             /// <summary>
             /// Reads "Price" from the "JaldaRa.XP Common" property set. A missing set, a missing
-            /// property or a non-numeric value all give 0. Parsing uses the current culture, so
-            /// "12.5" may fail where the decimal separator is a comma.
+            /// property or a non-numeric value all give 0. Parsing uses the invariant culture, so
+            /// "12.5" is read with a dot as the decimal separator.
             /// </summary>
             public static double ExtractPrice(TxpObject txpObject)
             {
@@ -1030,7 +1031,7 @@ namespace ALS.IO
                 {
                     return 0;
                 }
-                if (double.TryParse(priceProp.Value, out double result))
+                if (double.TryParse(priceProp.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double result))
                 {
                     return result;
                 }
@@ -1365,7 +1366,7 @@ namespace ALS.IO
                 {
                     return 0;
                 }
-                if (double.TryParse(priceProp.Value, out double result))
+                if (double.TryParse(priceProp.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double result))
                 {
                     return result;
                 }
@@ -1815,7 +1816,7 @@ namespace ALS.IO
                 {
                     return 0;
                 }
-                if (double.TryParse(priceProp.Value, out double result))
+                if (double.TryParse(priceProp.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double result))
                 {
                     return result;
                 }
@@ -2399,7 +2400,7 @@ namespace ALS.IO
                 {
                     return 0;
                 }
-                if (double.TryParse(priceProp.Value, out double result))
+                if (double.TryParse(priceProp.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double result))
                 {
                     return result;
                 }
@@ -2521,8 +2522,7 @@ namespace ALS.IO
                 {
                     InitData();
                 }
-                // This source has no Quantity case, so the group count is not available to
-                // templates.
+                // Quantity gives templates the group count of the current row.
                 return ++_currInd < _roofs.Count;
             }
 
@@ -2536,6 +2536,9 @@ namespace ALS.IO
                 var (fieldName, fieldFormat) = SplitFieldIntoNameAndFormat(valueName);
                 switch (fieldName)
                 {
+                    case "Quantity":
+                        value = _roofs[_currInd].Value;
+                        break;
                     case "TopMaterial":
                         value = _data.Materials.Material.Where(mat => mat.GUID == _roofs[_currInd].Key.ExternalMaterial).Single().NatName;
                         break;
@@ -2765,7 +2768,7 @@ namespace ALS.IO
                 {
                     return 0;
                 }
-                if (double.TryParse(priceProp.Value, out double result))
+                if (double.TryParse(priceProp.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out double result))
                 {
                     return result;
                 }
