@@ -59,8 +59,8 @@ namespace ALS.Net
         /// <returns></returns>
         public bool GetFile(String strUserName, String strFileName, out CProjectFile file)
         {
-            // Existence is checked outside the lock, so the entry may have been removed before the
-            // lookup below, which would then throw KeyNotFoundException.
+            // Existence is checked again inside the lock, since the entry may have been removed
+            // before the lock is taken.
             if (!Exist(strUserName, strFileName))
             {
                 file = null;
@@ -69,6 +69,11 @@ namespace ALS.Net
 
             lock (_CacheFiles)
             {
+                if (!Exist(strUserName, strFileName))
+                {
+                    file = null;
+                    return false;
+                }
                 file = _CacheFiles[strUserName][strFileName];
                 // An entry whose file has vanished from disk still comes back in file, but false
                 // is returned.
@@ -96,6 +101,11 @@ namespace ALS.Net
 
             lock(_CacheFiles)
             {
+                if (!Exist(strUserName, strFileName))
+                {
+                    Log.Error("CFileCache.DeleteFile: File not found in cache! User: " + strUserName + " File: " + strFileName, true);
+                    return false;
+                }
                 // Files still referenced by a project stay in the cache and on disk.
                 if (_CacheFiles[strUserName][strFileName].GetReference() > 0)
                 {
