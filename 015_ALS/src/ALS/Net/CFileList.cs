@@ -141,8 +141,9 @@ namespace ALS.Net
                 foreach (CProjectFile pojectFile in lFile)
                 {
                     // The indexer overwrites duplicates instead of throwing, so the last entry
-                    // with a given ID wins. Reference counts are not raised here, unlike AddFile.
+                    // with a given ID wins. Reference counts are raised here, as in AddFile.
                     m_FileList[pojectFile.ID] = pojectFile;
+                    pojectFile.IncReference();
                 }
 
                 return true;
@@ -227,16 +228,15 @@ namespace ALS.Net
                 return false;
             }
 
-            // A size part of "0" leaves m_Size at 0, so the next part is read as the size again.
-            // Convert.ToInt32 throws on a non-numeric or out-of-range size and limits the size to
-            // Int32 even though m_Size is Int64.
+            // The parts are picked by position, so a size of "0" is read correctly.
+            // Convert.ToInt64 throws on a non-numeric or out-of-range size.
             for(Int32 i = nSplit-1;i >= 0;i--)
             {
-                if(0 == m_Size)
+                if(i == nSplit-1)
                 {
-                    m_Size = Convert.ToInt32(sSplit[i]);
+                    m_Size = Convert.ToInt64(sSplit[i]);
                 }
-                else if(0 == m_CRC.Length)
+                else if(i == nSplit-2)
                 {
                     m_CRC = sSplit[i];
                 }
@@ -254,8 +254,7 @@ namespace ALS.Net
             return true;
         }
         /// <summary>
-        /// Returns false only when hashing fails; an IOException is logged but still returns true,
-        /// leaving the fields as they were.
+        /// Returns false when hashing fails or an IOException occurs; the IOException is logged.
         /// </summary>
         public bool LoadFromFile(String strFilePath)
         {
@@ -278,6 +277,7 @@ namespace ALS.Net
             catch (System.IO.IOException e)
             {
                 ALS.IO.Log.Error("CProjectFile.LoadFromFile" + e.Message, true);
+                return false;
             }
     
             return true;
