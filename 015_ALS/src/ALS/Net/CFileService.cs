@@ -380,12 +380,12 @@ namespace ALS.Net
             projectfile.Compressed = CProjectFile.IsCompressed(strFilePath);
             try
             {
-                // No slash is added between the folder and the file name, so the copy lands next
-                // to the project folder, named with the project ID as a prefix.
-                string strDestDir = WorkingFolder + strProjectID;
+                // A separator is added between the folder and the file name, so the copy lands inside
+                // the project folder.
+                string strDestDir = WorkingFolder + strProjectID + Path.DirectorySeparatorChar;
                 FileInfo fitemp = new FileInfo(strFilePath);
-                // CopyTo without overwrite throws IOException if the target exists, and only
-                // ArgumentException is caught here.
+                // CopyTo without overwrite throws IOException if the target exists, which is
+                // caught below.
                 fitemp.CopyTo(strDestDir + projectfile.Name);
 
                 projectfile.FullPath = strDestDir + projectfile.Name;
@@ -397,6 +397,11 @@ namespace ALS.Net
             catch (System.ArgumentException exc)
             {
                 Log.Error("CFileService.AddFileToProject: ArgumentException: " + exc.Message, true);
+                return false;
+            }
+            catch (IOException exc)
+            {
+                Log.Error("CFileService.AddFileToProject: IOException: " + exc.Message, true);
                 return false;
             }
             return true;
