@@ -23,8 +23,8 @@ namespace ALS.Net
                 "X-Mailer: mailer\n" +
                 "MIME-Version: 1.0\n" +
                 "Content-Type: text/plain;\n" +
-                "Charset = \"iso-8859-1\"\n" +
-                "Content-Transfer-Encoding: 7bit\n\n" +
+                " charset=\"utf-8\"\n" +
+                "Content-Transfer-Encoding: 8bit\n\n" +
                 body;
 
             CredentialCache myCredentialCache = new System.Net.CredentialCache();
