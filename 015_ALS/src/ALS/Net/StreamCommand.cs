@@ -178,7 +178,7 @@ namespace ALS.Net
                         if (socket.Poll(0, SelectMode.SelectWrite) && !socket.Poll(0, SelectMode.SelectError))
                         {
                             var buff = new byte[1];
-                            if (socket.Receive(buff, SocketFlags.Peek) == 0)
+                            if (socket.Poll(0, SelectMode.SelectRead) && socket.Receive(buff, SocketFlags.Peek) == 0)
                                 return false;
                             else
                                 return true;
