@@ -69,7 +69,8 @@ namespace ALS.Net
         {
             lock (_Threads)
             {
-                if (_Threads.ContainsKey(t.Name))
+                StreamThread current;
+                if (_Threads.TryGetValue(t.Name, out current) && current == t)
                 {
                     t.ClientDisconnected();
                     //Remove the thread from the list.
