@@ -76,6 +76,7 @@ namespace ALS.Net
           _ID = Guid.NewGuid().ToString();
           _Name = strTunnelName;
 
+          _bOpened = true;
           _Thread = new Thread(SendLoop);
           _Thread.Priority = ThreadPriority.Normal;
           _Thread.Start(_Command);
@@ -111,6 +112,7 @@ namespace ALS.Net
           _ID = strID;
           _Name = strTunnelName;
 
+          _bOpened = true;
           _Thread = new Thread(ReceiveLoop);
           _Thread.Priority = ThreadPriority.Normal;
           _Thread.Start(command);
@@ -144,6 +146,11 @@ namespace ALS.Net
         {
           if (!stream.DataAvailable)
           {
+            // The socket reads as ready with no data once the peer has gone.
+            if (cmd.TcpClient.Client.Poll(0, SelectMode.SelectRead) && !stream.DataAvailable)
+            {
+              return;
+            }
             // Polls every 20 ms instead of blocking, so idle time can be measured against the
             // timeout.
             Thread.Sleep(20);
@@ -162,8 +169,8 @@ namespace ALS.Net
           if (cmd.ReceiveCommand(out command) != ReturnCodes.OK)
           {
             Log.Error("Stream error: " + cmd.TcpClient.Client.RemoteEndPoint.ToString() + " !", true);
-            ConnectionTerminted = false;
-            continue;
+            ConnectionTerminted = true;
+            return;
           }
           // Any valid command counts as activity and resets the idle timer.
           _LastData = DateTime.Now;
@@ -178,6 +185,7 @@ namespace ALS.Net
               break;
 
             case StreamCommand.Commands.TunnelSendData:
+              ReceiveData(cmd);
               break;
           }
         }
@@ -259,7 +267,7 @@ namespace ALS.Net
         }
 
         byte[] buffer = GetDataBuffer(nBufferSize);
-        if (buffer == null)
+        if (buffer == null || buffer.Length < nBufferSize)
         {
           return false;
         }
