@@ -31,12 +31,13 @@ namespace ALS.Net
       Tunnel tunnel;
       lock (_Tunnels)
       {
-        // New tunnels are never stored in _Tunnels, so each connection creates a fresh one.
+        // New tunnels are stored in _Tunnels, so a known connection ID reuses its tunnel.
         if (_Tunnels.TryGetValue(strConnectionID, out tunnel)) { }
         else
           if (strConnectionType == "DataTunnel")
           {
             tunnel = new DataTunnel();
+            _Tunnels.Add(strConnectionID, tunnel);
           }
       }
 
