@@ -87,7 +87,7 @@ namespace ALS.ObjectConsignation
             //piece number
             sheet.Cells[NEXTROW_POINTER._nextrow, 12] = item._nPieces;
             //white spaces
-            NEXTROW_POINTER._nextrow += 5;
+            NEXTROW_POINTER._nextrow += Math.Max(5, Math.Max(vCodes.Length, Math.Max(vDescriptions.Length, vPrices.Length)));
         }
 
         /// <summary>
