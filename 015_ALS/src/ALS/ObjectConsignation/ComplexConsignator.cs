@@ -78,8 +78,21 @@ namespace ALS.ObjectConsignation
                 ws = (Excel.Worksheet)_ThisWorkBook.Sheets.Add(Type.Missing, _ThisWorkBook.Sheets[_ThisWorkBook.Sheets.Count], Type.Missing, Type.Missing);
             else
                 ws = (Excel.Worksheet)_ThisWorkBook.Sheets[myWorksheets.Count + 1];
-            ws.Name = TranslatorClass.GetTranslator().LoadStringAL(helper.GetWorksheetName());
+            string baseName = TranslatorClass.GetTranslator().LoadStringAL(helper.GetWorksheetName());
+            string name = baseName;
+            int suffix = 2;
+            while (IsWorksheetNameTaken(name))
+                name = baseName + " (" + suffix++ + ")";
+            ws.Name = name;
             return ws;
+        }
+
+        private bool IsWorksheetNameTaken(string name)
+        {
+            foreach (Excel.Worksheet other in myWorksheets.Values)
+                if (string.Equals(other.Name, name, StringComparison.OrdinalIgnoreCase))
+                    return true;
+            return false;
         }
 
         /// <summary>
