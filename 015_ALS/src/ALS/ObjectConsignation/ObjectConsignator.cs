@@ -84,9 +84,8 @@ namespace ALS.ObjectConsignation
             colCounter++;
             sheet.Cells[NEXTROW_POINTER._nextrow, colCounter] = item._nPieces; //db
 
-            // Moves five rows on regardless of how many codes were written; more than five parts
-            // run into the next item's rows.
-            NEXTROW_POINTER._nextrow += 5;
+            // Moves at least five rows on, or further when a list holds more parts.
+            NEXTROW_POINTER._nextrow += Math.Max(5, Math.Max(codes.Length, Math.Max(descriptions.Length, prices.Length)));
         }
 
 
