@@ -61,8 +61,8 @@ namespace ALS.ObjectConsignation
             // e.g. 1200 by 2100 mm times 3 pieces gives "7.560" in the current culture.
             sheet.Cells[NEXTROW_POINTER._nextrow, 11] = ((item._dWidth * item._dHeight * item._nPieces) / mm_to_m).ToString("N3"); //Összesített felület
 
-            // Advances five rows whatever the list lengths, as in ObjectConsignator.
-            NEXTROW_POINTER._nextrow += 5;
+            // Advances at least five rows, as in ObjectConsignator, and more when a list is longer.
+            NEXTROW_POINTER._nextrow += Math.Max(5, Math.Max(codes.Length, Math.Max(descriptions.Length, prices.Length)));
         }
 
         public override void  WriteTitle(Excel.Worksheet sheet)
