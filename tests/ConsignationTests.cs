@@ -64,7 +64,8 @@ namespace Tests
             string picture = Picture();
             var wall = Item(4000, 2700, 300, 1, picture, "Wall A", "W-1|W-2", "brick|plaster", "120|30", 437);
             wall.FillExData(1000000, 2000000, 500000, 10800000, 3240000000);
-            var items = new[] { wall, Item(3000, 2700, 250, 2, "", "Wall B", "W-3", "concrete", "99", 437) };
+            var items = new[] { wall, Item(3000, 2700, 250, 2, "", "Wall B", "W-3", "concrete", "99", 437),
+                Item(3000, 2700, 250, 1, "", "Wall C", "C-1|C-2|C-3|C-4|C-5|C-6", "", "", 437), Item(3000, 2700, 250, 1, "", "Wall D", "D-1", "", "", 437) };
 
             Assert.Equal(0, Save(() => GeneralConsignator.GetConsignator("|", 437).Do(1, items)));
 
@@ -73,6 +74,10 @@ namespace Tests
             Assert.Equal(new[] { "1", "Wall A", "4000", "2700", "300", "1", "2", "0.5", "10.8", "3.24", "W-1", "brick", "120", "1" }, rows[2].Where(c => c != "").ToArray());
             Assert.Equal(new[] { "W-2", "plaster", "30" }, rows[3].Where(c => c != "").ToArray());
             Assert.Equal(new[] { "2", "Wall B", "3000", "2700", "250", "W-3", "concrete", "99", "2" }, rows[7].Where(c => c != "").ToArray());
+            // Without quantities the codes still stand in column L, and a block is as long as its longest list.
+            var sheet = book.GetSheet("Sheet1");
+            Assert.Equal("W-3", sheet.GetRow(7).GetCell(11)?.ToString());
+            Assert.Equal(new[] { "C-6", "Wall D" }, new[] { sheet.GetRow(17).GetCell(11)?.ToString(), sheet.GetRow(18).GetCell(1)?.ToString() });
             Assert.Equal(1, Pictures(book, 0));
             Assert.False(File.Exists(picture));   // the host's picture files are removed once placed
         }

@@ -15,8 +15,8 @@ namespace ALS.ObjectConsignation
 
         protected override void WriteExData(Excel.Worksheet sheet, ref int colCounter, _ObjectConsignationItem item)
         {
-            // Without extra data the five columns are skipped, colCounter does not advance, and
-            // codes land in column G under the wrong header.
+            // Without extra data the five columns are left empty, but colCounter still advances
+            // past them so codes land in column L.
             if(item._exData != null)
             {
                 // Dividing by 1,000,000 turns square millimetres into square metres, e.g. 2500000
@@ -27,6 +27,10 @@ namespace ALS.ObjectConsignation
                 sheet.Cells[NEXTROW_POINTER._nextrow, ++colCounter] = System.Math.Round(item._exData._n2 / 1000000.0,3); //Bruttó
                 // Volume is divided by 1,000,000,000, cubic millimetres to cubic metres.
                 sheet.Cells[NEXTROW_POINTER._nextrow, ++colCounter] = System.Math.Round(item._exData._v / 1000000000.0,3); //Térfogat
+            }
+            else
+            {
+                colCounter += 5;
             }
         }
 
