@@ -1002,8 +1002,8 @@ namespace ALS.Render
                 {
                     string strResponse;
                     // A failed POST puts the batch back on the queue and jumps straight to the
-                    // next cycle. That skips the temp-file delete and the 10 s sleep, so failures
-                    // retry at once.
+                    // next cycle. The temp file is deleted first, but the 10 s sleep is skipped,
+                    // so failures retry at once.
                     if (!Http.SendPost(strUrl + strID, "", out strResponse))
                     {
                         Log.Error("StatusLoop: status upload failed!", true);
@@ -1015,6 +1015,11 @@ namespace ALS.Render
                                 _StatusQueue.Enqueue(dicEnum.Current.Value);
                             }
                         }
+                        try
+                        {
+                            File.Delete(strFile);
+                        }
+                        catch (IOException) { }
                         continue;
                     }
                     else if (strResponse.Length > 0)
@@ -1047,9 +1052,8 @@ namespace ALS.Render
                                     if (elem != null && !elem.IsEmpty)
                                         options.TimeLimit = Convert.ToInt32(elem.InnerText);
                                     elem = node["ShutterSpeed"];
-                                    // A non-integer value throws FormatException, which the
-                                    // XmlException handler does not catch and which ends this
-                                    // thread.
+                                    // A non-integer value throws FormatException, which is
+                                    // caught below, so this thread keeps running.
                                     if (elem != null && !elem.IsEmpty)
                                         options.ShutterSpeed = Convert.ToInt32(elem.InnerText);
                                     elem = node["ShutterSpeeds"];
@@ -1084,6 +1088,11 @@ namespace ALS.Render
                             Log.Error("Status loading failed: "+e.Message, true);
                             Log.Error(strResponse, true);
                         }
+                        catch (FormatException e)
+                        {
+                            Log.Error("Status loading failed: "+e.Message, true);
+                            Log.Error(strResponse, true);
+                        }
                         // Options parsed before an XML error are still passed on.
                         OnProjectOptionsReceived( lstOptions);
                     }
@@ -1091,6 +1100,13 @@ namespace ALS.Render
                 else
                 {
                     Log.Error("StatusLoop: status upload failed!", true);
+                    lock (_StatusSync)
+                    {
+                        foreach (StatusContainer sc in dicStatusChanges.Values)
+                        {
+                            _StatusQueue.Enqueue(sc);
+                        }
+                    }
                 }
                 try
                 {
