@@ -135,6 +135,18 @@ namespace ALS.TilingConsignation
             catch (Exception e)
             {
                 CommonUtils.LogAndAlertMessage(e.Message);
+                try
+                {
+                    if (_ThisWorkBook != null)
+                        _ThisWorkBook.Close(false, Type.Missing, Type.Missing);
+                }
+                catch (Exception) { }
+                try
+                {
+                    if (_ExcelApplication != null)
+                        _ExcelApplication.Quit();
+                }
+                catch (Exception) { }
                 return -1000;
             }
             finally
