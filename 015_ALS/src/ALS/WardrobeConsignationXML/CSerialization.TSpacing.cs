@@ -59,12 +59,12 @@ namespace ALS.WardrobeConsignationXML {
         }
         
         /// <summary>
-        /// This removes by value, not by position, so the first item equal to that value is
-        /// removed. With items 1.5, 2.0, 1.5, Remove(2) removes the item at index 0.
+        /// This removes by position, so the item at the given index is removed. With items
+        /// 1.5, 2.0, 1.5, Remove(2) removes the item at index 2.
         /// </summary>
         public double Remove(int index) {
             double retval = ItemCollection[index];
-            ItemCollection.Remove(retval);
+            ItemCollection.RemoveAt(index);
             return retval;
         }
         
