@@ -54,6 +54,13 @@ namespace Tests
                 up.PrepareFileForUpload(File1(Ui.TempDir(), "plan.pdf", "pdf"));
                 Assert.Equal(1, up.UploadPreparedFiles(dav.Url + "share", "user", "pass", "webdav", true, true));
                 Assert.Equal("pdf", System.Text.Encoding.UTF8.GetString(dav.Files["/share/plan.pdf"]));
+
+                // A file that cannot be read fails the transfer, though a later one arrives.
+                string dir = Ui.TempDir();
+                up.PrepareFileForUpload(Path.Combine(dir, "gone.pdf"));
+                up.PrepareFileForUpload(File1(dir, "plan2.pdf", "pdf2"));
+                Assert.Equal(0, up.UploadPreparedFiles(dav.Url + "share", "user", "pass", "webdav", true, true));
+                Assert.True(dav.Files.ContainsKey("/share/plan2.pdf"));
             }
         }
 

@@ -64,7 +64,11 @@ namespace FTPUploader
                         try
                         {
                             //die Datei über das Netzwerkkabel schieben
-                            result = Client.PutFile(destinationPath, File.OpenRead(entry.Key)).Result.IsSuccessful;
+                            using (FileStream fileStream = File.OpenRead(entry.Key))
+                            {
+                                if (!Client.PutFile(destinationPath, fileStream).Result.IsSuccessful)
+                                    result = false;
+                            }
                         }
                         catch (Exception exc)
                         {
@@ -274,7 +278,6 @@ namespace FTPUploader
                                     //Filestream in die File schreiben
                                     stream.CopyTo(file);
                                     file.Close();
-                                    result = true;
                                 }
                                 catch (Exception)
                                 {
@@ -292,6 +295,7 @@ namespace FTPUploader
                         catch (Exception exc)
                         {
                             Trace.WriteLine(exc);
+                            result = false;
                         }
                     }
                 }
@@ -350,7 +354,6 @@ namespace FTPUploader
                         ftpStream.CopyTo(file);
 
                         file.Close();
-                        result = true;
                     }
                     catch (Exception)
                     {
