@@ -157,12 +157,20 @@ namespace FTPUploader
                     TransferSuccessful = up.uploadFiles(_FTPAddress, _username, _password, _protocol, _Preparedfiles, this);
                 else
                     TransferSuccessful = up.downloadFiles(_FTPAddress, _username, _password, _protocol, _Preparedfiles, this);
-                _Preparedfiles.Clear();
+                _Preparedfiles = null;
             }
 
             System.Threading.Thread.Sleep(1000);
             //schließen des Fortschrittformulars
-            pForm.BeginInvoke(new FormCloser(pForm.Close));
+            try
+            {
+                if (!pForm.IsDisposed && pForm.IsHandleCreated)
+                    pForm.BeginInvoke(new FormCloser(pForm.Close));
+            }
+            catch (InvalidOperationException)
+            {
+                //Formular wurde bereits geschlossen
+            }
         }
         public static void AddFileForUpload(string file)
         {
