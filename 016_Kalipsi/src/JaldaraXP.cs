@@ -279,8 +279,8 @@ namespace Kalipsi
                 //delegálás
                 var fn = (AdxKalipsiDrawREBoundsFn) Marshal.GetDelegateForFunctionPointer(proc, typeof (AdxKalipsiDrawREBoundsFn));
                 byte[] dataToJaldaRa = toJaldaRa(sdata);
-                // The host always receives true here, whatever cbHeightfromTerrain holds.
-                fn.Invoke(ref ret, true, dataToJaldaRa, ref pbackData);
+                // The host receives the caller's cbHeightfromTerrain value.
+                fn.Invoke(ref ret, cbHeightfromTerrain, dataToJaldaRa, ref pbackData);
                 sdata = fromJaldaRa(pbackData);
 
                 return ret;
@@ -337,11 +337,11 @@ namespace Kalipsi
         }
 
         /// <summary>
-        /// The byte array has no trailing zero byte; the host receives only the encoded characters.
+        /// The byte array ends with a trailing zero byte after the encoded characters.
         /// </summary>
         public static byte[] toJaldaRa(string unicodeString)
         {
-            return Encoding.UTF8.GetBytes(unicodeString);
+            return Encoding.UTF8.GetBytes(unicodeString + "\0");
         }
 
         /// <summary>

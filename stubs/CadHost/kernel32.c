@@ -22,17 +22,10 @@ void *GetModuleHandle(const char *name)
     return answer && !name ? (void *)&answer : NULL;
 }
 
-/* The code passes its texts as byte arrays with neither length nor closing zero; under Mono an array's
-   length stands just before its first element. */
+/* The code passes its texts as UTF-8 byte arrays that end with a zero. */
 static char *text(const unsigned char *bytes)
 {
-    if (!bytes)
-        return NULL;
-    size_t n = ((const size_t *)bytes)[-1];
-    char *s = malloc(n + 1);
-    memcpy(s, bytes, n);
-    s[n] = 0;
-    return s;
+    return bytes ? strdup((const char *)bytes) : NULL;
 }
 
 static void *call(const char *name, const char *numbers, const unsigned char *a, const unsigned char *b, const unsigned char *c)
