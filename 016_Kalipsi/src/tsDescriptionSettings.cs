@@ -163,9 +163,14 @@ namespace Kalipsi
 
         private void OKBtn_Click(object sender, EventArgs e)
         {
-            dialogx = Convert.ToDouble(edDescriptionValueLine1.Text);
-            dialogy = Convert.ToDouble(edDescriptionValueLine2.Text);
-            dialogh = Convert.ToDouble(edDescriptionValueLine3.Text);
+            double x, y, h;
+            if (!TryReadValue(edDescriptionValueLine1, out x) || !TryReadValue(edDescriptionValueLine2, out y) || !TryReadValue(edDescriptionValueLine3, out h))
+            {
+                return;
+            }
+            dialogx = x;
+            dialogy = y;
+            dialogh = h;
             dialogsx = edDescrNameLine1.Text;
             dialogsy = edDescrNameLine2.Text;
             dialogsh = edDescrNameLine3.Text;
@@ -175,6 +180,17 @@ namespace Kalipsi
             // fields.
             DialogResult = DialogResult.OK;
             Close();
+        }
+
+        private static bool TryReadValue(TextBox box, out double value)
+        {
+            if (double.TryParse(box.Text, out value))
+            {
+                return true;
+            }
+            box.Focus();
+            box.SelectAll();
+            return false;
         }
 
         protected override void Dispose(bool disposing)
