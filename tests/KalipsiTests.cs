@@ -21,6 +21,8 @@ namespace Tests
             {
                 var groups = new[] { "gpSettingsEstate", "gpSettingsStreet", "gpSettingsVegetation", "gpSettingsNeighbor" };
                 var button = C<Button>(f, "btChooseContourSetting");
+                for (int g = 0; g < 4; g++)
+                    Assert.Equal(g == 0, C<GroupBox>(f, groups[g]).Visible);   // opened on the estate alone
                 for (int click = 1; click <= 4; click++)
                 {
                     button.PerformClick();

@@ -304,6 +304,7 @@ namespace Kalipsi
             gpSettingsNeighbor.SetBounds(8, 150, 209, 185);
             gpSettingsNeighbor.Text = JaldaraXP.GetDlgString(8625); // "Neighbor";
             gpSettingsNeighbor.TabIndex = 0;
+            gpSettingsNeighbor.Visible = false;
             gpContours.Controls.Add(gpSettingsNeighbor);
 
             Label6 = new Label();
