@@ -121,6 +121,11 @@ namespace Tests
             Assert.Equal(new[] { "a b.pro" }, CadArguments());
             Assert.Contains("UpdateSelectDlg: Vorlagen T-1 installiert, Vorlagen S-1 installiert", Start("-showdialog", "x.pro"));
             Assert.Equal(new[] { "x.pro" }, CadArguments());
+
+            // Two new patches: the second is installed too, after its own download.
+            Offer(PatchXml("T-5"), PatchXml("T-6"));
+            Assert.Contains("UpdateSelectDlg: Vorlagen T-1 installiert, Vorlagen S-1 installiert, Vorlagen T-5 neu, Vorlagen T-6 neu", Start("-showdialog", "y.pro"));
+            Assert.Contains("UpdateSelectDlg: Vorlagen T-1 installiert, Vorlagen S-1 installiert, Vorlagen T-5 installiert, Vorlagen T-6 installiert", Start("-showdialog", "z.pro"));
         }
 
         [Fact]

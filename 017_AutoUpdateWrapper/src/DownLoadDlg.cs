@@ -207,6 +207,7 @@ namespace AutoUpdateWrapper
 			{
 				_workingIndex++;
 				StartDownload();
+				return;
 			}
 
 			if (_workingIndex >= (_patches.Count - 1))
