@@ -236,7 +236,7 @@ namespace LorveVik
 
                 // FileMode.Open with default sharing can fail if another process holds the file
                 // for writing.
-                using (FileStream reader = new FileStream(xmlPath, FileMode.Open))
+                using (FileStream reader = new FileStream(xmlPath, FileMode.Open, FileAccess.Read))
                 {
                     DialogResources.Resources = (ResourceStrings)xmlSerializer.Deserialize(reader);
                 }
