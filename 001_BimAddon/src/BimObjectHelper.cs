@@ -118,11 +118,11 @@ namespace BimAddon
             {
                 var requestTime = DateTime.UtcNow;
 
-                var cloent = new TokenClient(new HttpClient(), new TokenClientOptions {
+                var tokenClient = new TokenClient(new HttpClient(), new TokenClientOptions {
                         Address = $"{_identityBaseUri}/connect/token",
                         ClientId = _clientCredentialClientId,
                         ClientSecret = _clientCredentialClientSecret });
-                var token = await cloent.RequestClientCredentialsTokenAsync(_clientCredentialScope);
+                var token = await tokenClient.RequestClientCredentialsTokenAsync(_clientCredentialScope);
 
                 if (token.IsError)
                 {

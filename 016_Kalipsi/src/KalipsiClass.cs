@@ -69,9 +69,9 @@ namespace Kalipsi
             SetHostModule();
             // Undo is switched off while the dialog runs and switched back on only on Cancel.
             JaldaraXP.SwUndo(0);
-            var asdf = new tsGeneralSettingsForm();
+            var settingsForm = new tsGeneralSettingsForm();
 
-            if (asdf.ShowDialog() == DialogResult.Cancel)
+            if (settingsForm.ShowDialog() == DialogResult.Cancel)
             {
                 JaldaraXP.SwUndo(1);
                 return;
@@ -147,9 +147,9 @@ namespace Kalipsi
             if (tsGeneralSettingsForm.sdata != null)
                 TakeObjectData();
             JaldaraXP.SwUndo(0);
-            var asdf = new tsGeneralSettingsForm(tsGeneralSettingsForm.sdata);
-            asdf.btUpdate.Visible = true;
-            if (asdf.ShowDialog() == DialogResult.Cancel)
+            var settingsForm = new tsGeneralSettingsForm(tsGeneralSettingsForm.sdata);
+            settingsForm.btUpdate.Visible = true;
+            if (settingsForm.ShowDialog() == DialogResult.Cancel)
             {
                 JaldaraXP.SwUndo(1);
                 return;

@@ -251,8 +251,8 @@ namespace WPFLibrary.Dialogs
                     {
                         if (System.IO.File.Exists(destFolder + filename + fileType))
                         {
-                            string vica = "(" + (i - 1) + ")";
-                            filename = filename.Replace(vica, "");
+                            string previousSuffix = "(" + (i - 1) + ")";
+                            filename = filename.Replace(previousSuffix, "");
                             filename = String.Format("{0}({1})", filename, i);
                             ++i;
                         }

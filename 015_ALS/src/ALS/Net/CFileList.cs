@@ -138,12 +138,12 @@ namespace ALS.Net
                 // The dictionary is cleared only after a successful parse, so a failed read leaves
                 // the previous list intact.
                 m_FileList.Clear();
-                foreach (CProjectFile pojectFile in lFile)
+                foreach (CProjectFile projectFile in lFile)
                 {
                     // The indexer overwrites duplicates instead of throwing, so the last entry
                     // with a given ID wins. Reference counts are raised here, as in AddFile.
-                    m_FileList[pojectFile.ID] = pojectFile;
-                    pojectFile.IncReference();
+                    m_FileList[projectFile.ID] = projectFile;
+                    projectFile.IncReference();
                 }
 
                 return true;
