@@ -109,14 +109,14 @@ namespace ALS.ObjectConsignation
 
             ++NEXTROW_POINTER._nextrow;
 
-            sheet.Cells[NEXTROW_POINTER._nextrow, 1] = translator.LoadStringAL(4564);   //"Name"
-            sheet.Cells[NEXTROW_POINTER._nextrow, 2] = translator.LoadStringAL(4585);	//"image"
-            sheet.Cells[NEXTROW_POINTER._nextrow, 3] = translator.LoadStringAL(4588);   //"Number:"
+            sheet.Cells[NEXTROW_POINTER._nextrow, 1] = translator.LoadStringAL(4564);   //"Number:"
+            sheet.Cells[NEXTROW_POINTER._nextrow, 2] = translator.LoadStringAL(4585);	//"Name"
+            sheet.Cells[NEXTROW_POINTER._nextrow, 3] = translator.LoadStringAL(4588);   //"image"
             sheet.Cells[NEXTROW_POINTER._nextrow, 4] = translator.LoadStringAL(5407) + " (mm)"; //Width
             sheet.Cells[NEXTROW_POINTER._nextrow, 5] = translator.LoadStringAL(923) + " (mm)"; //Height
             sheet.Cells[NEXTROW_POINTER._nextrow, 6] = translator.LoadStringAL(924) + " (mm)"; //Depth
-            sheet.Cells[NEXTROW_POINTER._nextrow, 7] = translator.LoadStringAL(3173);	//"Volume"
-            sheet.Cells[NEXTROW_POINTER._nextrow, 8] = translator.LoadStringAL(3196);	//"Surface"
+            sheet.Cells[NEXTROW_POINTER._nextrow, 7] = translator.LoadStringAL(3173);	//"Surface"
+            sheet.Cells[NEXTROW_POINTER._nextrow, 8] = translator.LoadStringAL(3196);	//"Volume"
             sheet.Cells[NEXTROW_POINTER._nextrow, 9] = translator.LoadStringAL(1079);	//"Code"
             sheet.Cells[NEXTROW_POINTER._nextrow, 10] = translator.LoadStringAL(1080);	//"Description"
             sheet.Cells[NEXTROW_POINTER._nextrow, 11] = translator.LoadStringAL(1084);	//"Price"
