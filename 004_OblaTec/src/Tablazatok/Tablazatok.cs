@@ -1664,14 +1664,11 @@ namespace Tablazatok
                 if ((adat > ArrMinValues[1]) && (adat <= (ArrMaxValues[1] + 0.025)))
                     output += ArrValues[1];
 
-                for (int i = 2; i < 9; i++)
+                for (int i = 2; i < 10; i++)
                 {
                     if ((adat > (ArrMinValues[i] - 0.025)) && (adat <= (ArrMaxValues[i] + 0.025)))
                         output += ArrValues[i];
                 }
-
-                if ((adat > ArrMinValues[9] - 0.025) && (adat <= ArrMaxValues[9] + 0.025))
-                    output += ArrValues[9];
 
                 if ((adat > ArrMinValues[10] - 0.025))
                     output += ArrValues[10];
