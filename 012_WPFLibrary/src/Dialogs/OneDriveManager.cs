@@ -61,18 +61,8 @@ namespace WPFLibrary.Dialogs
                 this.User.Id = session.UserId;
                 this.User.Name = "Teszt";
             }
-            try
-            {
-                // Exceptions from the cache restore are shown to the user and turned into false.
-                await authTask;
-                this.signInEnd = true;
-                return true;
-            }
-            catch (Exception e)
-            {
-                MessageBox.Show(e.Message);
-                return false;
-            }
+            this.signInEnd = true;
+            return true;
         }
 
         public override ICloudUser createUser()
