@@ -92,6 +92,44 @@ namespace Tests
         }
 
         [Fact]
+        public void ContourItemsKeepTheirOwnDataAndUnfinishedNumbersAreWaitedFor()
+        {
+            Exception error = null;
+            int stayed = -1;
+            string shownAgain = null;
+            string[] calls = ThroughTheHost(() => { GeneralSettingsOk(); Ui.Run(() => new KalipsiClass().RunConturSettings(), f =>
+            {
+                try
+                {
+                    C<Button>(f, "btContourStreet").PerformClick();
+                    C<TextBox>(f, "edDistanceStreet").Text = "20";
+                    C<Button>(f, "btNextDistance").PerformClick();
+                    C<TextBox>(f, "edDistanceStreet").Text = "50";
+                    C<Button>(f, "btContourVegetation").PerformClick();
+                    C<TextBox>(f, "edDistanceVegetation").Text = "";   // being retyped
+                    C<Button>(f, "btNextDistance").PerformClick();
+                    stayed = (int)Ui.Field(f, "actProfIndex");
+                    C<TextBox>(f, "edDistanceVegetation").Text = "10";
+                    C<Button>(f, "btPrevDistance").PerformClick();
+                    shownAgain = C<TextBox>(f, "edDistanceStreet").Text;
+                    C<Button>(f, "btContourNeighbor").PerformClick();
+                    C<TextBox>(f, "edDeltaNeighbor").Text = "";
+                    C<TextBox>(f, "edDeltaNeighbor").Text = "2";
+                    C<Button>(f, "OKBtn").PerformClick();
+                }
+                catch (Exception e) { error = e; f.Close(); }
+            }); });
+            Assert.Null(error);
+            Assert.Equal(1, stayed);
+            Assert.Equal("20", shownAgain);
+            var items = new OffesetDataClass();
+            items.FromXML(calls.Single(c => c.StartsWith("AdxKalipsiContourSettings")).Split('\t')[3]);
+            Assert.Equal(new[] { 20.0, 50.0 }, items.datas.Take(2).Select(d => d.distStreet));
+            Assert.Equal(new[] { true, false }, items.datas.Take(2).Select(d => d.enaNeighbor));
+            Assert.Equal(new[] { false, true }, items.datas.Take(2).Select(d => d.enaVegetation));
+        }
+
+        [Fact]
         public void EditOptionsLoadsTheObjectAndKeepsAChangedSetting()
         {
             string[] calls = ThroughTheHost(() =>

@@ -363,12 +363,13 @@ namespace Kalipsi {
 		}
 		private void edDeltaChange() {
 			// Neighbour distance = delta + height * factor; with the load defaults 3 + 8 * 0.1 =
-			// 3.8. Double.Parse follows the current culture, so a text that does not parse there
-			// throws here.
-			this.edDistanceNeighbor.Text
-                = (Double.Parse(this.edDeltaNeighbor.Text) + 
-                    Double.Parse(this.edHeightNeighbor.Text) *
-				   Double.Parse(this.edFactorNeighbor.Text)).ToString();
+			// 3.8. Numbers are read in the current culture; while one does not parse there, the
+			// distance keeps its value.
+			double delta, height, factor;
+			if (Double.TryParse(this.edDeltaNeighbor.Text, out delta) &&
+				Double.TryParse(this.edHeightNeighbor.Text, out height) &&
+				Double.TryParse(this.edFactorNeighbor.Text, out factor))
+				this.edDistanceNeighbor.Text = (delta + height * factor).ToString();
 		}
         #endregion
 		#region minden kontur urlap kezelese
@@ -376,9 +377,12 @@ namespace Kalipsi {
 			//
 			// saving the actual dialog to the array
 			//
-			double distStreet = Double.Parse(this.edDistanceStreet.Text);
-			double distVeg = Double.Parse(this.edDistanceVegetation.Text);
-			double distNeigh = Double.Parse(this.edDistanceNeighbor.Text);
+			// A distance that is no number keeps the dialog on this item until it is corrected.
+			double distStreet, distVeg, distNeigh;
+			if (!Double.TryParse(this.edDistanceStreet.Text, out distStreet) ||
+				!Double.TryParse(this.edDistanceVegetation.Text, out distVeg) ||
+				!Double.TryParse(this.edDistanceNeighbor.Text, out distNeigh))
+				return;
 
 			// The array index is the position the dialog was showing, so this must run before
 			// actProfIndex++ or the values land on the next item.
@@ -393,6 +397,7 @@ namespace Kalipsi {
 			if ( ( actProfIndex + 1 ) == KalipsiClass.profItemCount ){
 				btNextDistance.Enabled = false;
 			}
+			loadProfileDatas();
 			// zoom to the new atlas
 			JaldaraXP.ZoomProfItem( KalipsiClass.kalipsiID, this.actProfIndex);
 		}
@@ -400,13 +405,31 @@ namespace Kalipsi {
 		private void saveProfileDatas(int actProfIndex) {
 		}
 
+		// An item that was stored before (its distances are no longer the unset -1) is shown
+		// again; an item not visited yet keeps what the dialog shows.
+		private void loadProfileDatas() {
+			ProfItemData data = this.profItemDatas.datas[this.actProfIndex];
+			if (data.distStreet == -1)
+				return;
+			this.ContEnabledStreet = data.enaStreet;
+			this.ContEnabledVegetation = data.enaVegetation;
+			this.ContEnabledNeighbor = data.enaNeighbor;
+			this.edDistanceStreet.Text = data.distStreet.ToString();
+			this.edDistanceVegetation.Text = data.distVegetation.ToString();
+			this.edDistanceNeighbor.Text = data.distNeighbor.ToString();
+			SwitchContours();
+		}
+
 		private void btPrevDistanceClick(object sender, System.EventArgs e) {
 			//
 			// saving the actual dialog to the array
 			//
-			double distStreet = Double.Parse(this.edDistanceStreet.Text);
-			double distVeg = Double.Parse(this.edDistanceVegetation.Text);
-			double distNeigh = Double.Parse(this.edDistanceNeighbor.Text);
+			// A distance that is no number keeps the dialog on this item until it is corrected.
+			double distStreet, distVeg, distNeigh;
+			if (!Double.TryParse(this.edDistanceStreet.Text, out distStreet) ||
+				!Double.TryParse(this.edDistanceVegetation.Text, out distVeg) ||
+				!Double.TryParse(this.edDistanceNeighbor.Text, out distNeigh))
+				return;
 
 			this.profItemDatas.datas[this.actProfIndex] = new ProfItemData(distStreet,
 				distVeg, distNeigh,
@@ -420,19 +443,21 @@ namespace Kalipsi {
 			if ( actProfIndex == 0 ){
 				btPrevDistance.Enabled = false;
 			}
+			loadProfileDatas();
 			// zoom to the new atlas
 			JaldaraXP.ZoomProfItem( KalipsiClass.kalipsiID, this.actProfIndex);
 		}
 		#endregion
 		#region neighborhood kontur urlap mozgatas's
 		/// <summary>
-		/// Runs on every keystroke in the delta and height boxes, so a partly typed or empty value
-		/// makes Double.Parse throw. The factor box has no handler, so changing it alone does not
-		/// recompute the distance.
+		/// Runs on every keystroke in the delta and height boxes; while a value is partly typed or
+		/// empty the distance keeps its value. The factor box has no handler, so changing it alone
+		/// does not recompute the distance.
 		/// </summary>
 		private void edDeltaChange(object sender, System.EventArgs e) {
-			this.edDistanceNeighbor.Text
-				= ( Double.Parse( this.edDeltaNeighbor.Text ) + Double.Parse( this.edHeightNeighbor.Text ) * Double.Parse( this.edFactorNeighbor.Text ) ).ToString();
+			double delta, height, factor;
+			if ( Double.TryParse( this.edDeltaNeighbor.Text, out delta ) && Double.TryParse( this.edHeightNeighbor.Text, out height ) && Double.TryParse( this.edFactorNeighbor.Text, out factor ) )
+				this.edDistanceNeighbor.Text = ( delta + height * factor ).ToString();
 		}
         #endregion
         #region vegetation kontur kapcsolasok
@@ -454,10 +479,12 @@ namespace Kalipsi {
 		// non event distance setter function
 		private void edDistanceStreetChangeF() {
 			// The warning is shown only while vegetation is on and the street distance is smaller
-			// than the vegetation distance; equal values show no warning.
+			// than the vegetation distance; equal values, or a value that is no number yet, show
+			// no warning.
 			if ( ContEnabledVegetation ) {
 				// check if vegetation is closer to the highway
-				if ( Double.Parse( edDistanceStreet.Text ) < Double.Parse( edDistanceVegetation.Text ) ) {
+				double street, vegetation;
+				if ( Double.TryParse( edDistanceStreet.Text, out street ) && Double.TryParse( edDistanceVegetation.Text, out vegetation ) && street < vegetation ) {
 					lErrVegDistance.Visible = true;
 				}
 				else {
@@ -535,7 +562,7 @@ namespace Kalipsi {
 		#region Contour Settignyek alapertekre allitasa
 		/// <summary>
 		/// Only the flags and images are reset; text box contents keep their defaults. The same
-		/// flags carry over when moving to another item, since nothing resets them on Next or Prev.
+		/// flags carry over when moving to an item not stored yet; a stored item shows its own.
 		/// </summary>
 		private void InitContourSettings() {
 			//
@@ -556,9 +583,12 @@ namespace Kalipsi {
 			//
 			// saving the actual dialog to the array
 			//
-			double distStreet = Double.Parse(this.edDistanceStreet.Text);
-			double distVeg = Double.Parse(this.edDistanceVegetation.Text);
-			double distNeigh = Double.Parse(this.edDistanceNeighbor.Text);
+			// A distance that is no number keeps the dialog open until it is corrected.
+			double distStreet, distVeg, distNeigh;
+			if (!Double.TryParse(this.edDistanceStreet.Text, out distStreet) ||
+				!Double.TryParse(this.edDistanceVegetation.Text, out distVeg) ||
+				!Double.TryParse(this.edDistanceNeighbor.Text, out distNeigh))
+				return;
 
 			// The item on screen is only stored by Next, Prev or here, so OK must store it before
 			// serialising or the last edited item keeps its default data.
