@@ -19,6 +19,13 @@ namespace Tests
             var arc = new ADEVirPrim();
             arc.CreateCircArc(2, 3, 4, 30, 60);
             Assert.Equal(arc.ToXML(Nfi), new ADEVirPrim(arc.ToXML(Nfi)).Clone().ToXML(Nfi));
+            foreach (string other in new[] {
+                "<VirPrim Kind=\"4\" Radius=\"2.5\"><CenterPoint x=\"1\" y=\"2\" z=\"0\"/></VirPrim>",
+                "<VirPrim Kind=\"7\" StartAngle=\"10\" EndAngle=\"80\" RotationAngle=\"30\" a=\"4\" b=\"2\"><CenterPoint x=\"1\" y=\"2\" z=\"0\"/></VirPrim>" })
+                Assert.Equal(other, new ADEVirPrim(other).ToXML(Nfi));
+            var point = new ADEVirPrim("<VirPrim Kind=\"1\"><Point x=\"1\" y=\"2\"/></VirPrim>");
+            Assert.True(point.IsPointOnPrim(new ADEPoint(1, 2)));
+            Assert.False(point.IsPointOnPrim(new ADEPoint(1, 3)));
         }
 
         [Fact]

@@ -419,10 +419,8 @@ namespace ADEWrapper
             switch (_type)
             {
                 case ADEVirPrimType.ADEPoint:
-                    // The object cast forces reference comparison, so only the very same ADEPoint
-                    // instance counts as lying on a point primitive, not one with equal
-                    // coordinates.
-                    b = (object)_p1 == (object)p;
+                    // A point with the same coordinates in the plane lies on a point primitive.
+                    b = Module1.ph(_p1, p) == 0;
                     break;
                 case ADEVirPrimType.ADELine:
                     if (Module1.pi(_p1, p) == Module1.pi(_p1, _p2))
@@ -455,8 +453,8 @@ namespace ADEWrapper
          */
         public string ToXML(System.Globalization.NumberFormatInfo nfi)
         {
-            // Only point, line and circular arc are written. Any other kind produces just the
-            // closing tag.
+            // Each kind that the XML constructor reads is written with the same attributes. Any
+            // other kind produces just the closing tag.
             string s = "";
             switch (this._type)
             {
@@ -471,6 +469,14 @@ namespace ADEWrapper
                     break;
                 case ADEVirPrimType.ADECircArc:
                     s = s + String.Format(nfi, "<VirPrim Kind=\"{0}\" Radius=\"{1}\" StartAngle=\"{2}\" EndAngle=\"{3}\">", (int)this._type, this._r, this._a, this._b);
+                    s = s + this._p1.ToXML(nfi, "CenterPoint");
+                    break;
+                case ADEVirPrimType.ADECircle:
+                    s = s + String.Format(nfi, "<VirPrim Kind=\"{0}\" Radius=\"{1}\">", (int)this._type, this._r);
+                    s = s + this._p1.ToXML(nfi, "CenterPoint");
+                    break;
+                case ADEVirPrimType.ADEEllArc:
+                    s = s + String.Format(nfi, "<VirPrim Kind=\"{0}\" StartAngle=\"{1}\" EndAngle=\"{2}\" RotationAngle=\"{3}\" a=\"{4}\" b=\"{5}\">", (int)this._type, this._a, this._b, this._d, this._r, this._c);
                     s = s + this._p1.ToXML(nfi, "CenterPoint");
                     break;
             }
