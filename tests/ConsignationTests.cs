@@ -159,7 +159,7 @@ namespace Tests
             var files = new[]
             {
                 Wardrobe("Hall", "", Part("Door", "Oak", 2, 500, 2000), Part("Shelf", "Pine", 3, 1000, 500)),
-                Wardrobe("Bedroom", "", Part("Side", "Oak", 2, 600, 2400)),
+                Wardrobe("Bedroom", "", Part("Side", "Oak", 2, 600, 2400), "<Item Type=\"Back\" Material=\"Pine\" Width=\"1000\" Height=\"2000\" />"),
             };
 
             Assert.Equal(0, Save(() => new ALS.WardrobeConsignation.WardrobeConsignation().Do(files, 357, 1)));
@@ -171,6 +171,7 @@ namespace Tests
             Assert.Equal(new[] { "Handle", "4", "pcs" }, rows[5].Where(c => c != "").ToArray());
             Assert.Equal("Bedroom", rows[7][0]);   // one empty row after the previous wardrobe
             Assert.Equal(new[] { "Side", "Oak", "t.jpg", "2", "600", "2400", "18", "", "2.88", "m2" }, rows[8].Take(10).ToArray());
+            Assert.Equal(new[] { "Back", "Pine", "1000", "2000", "2.00", "m2" }, rows[9].Where(c => c != "").ToArray());   // no count: one piece
         }
 
         [Fact]

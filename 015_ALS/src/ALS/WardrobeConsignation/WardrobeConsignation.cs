@@ -385,10 +385,9 @@ namespace ALS.WardrobeConsignation
                 // The area is written only when both width and height are given.
                 if (!BrileVan.CommonUtils.AlmostEquals(widthWarkTemp, -1, double.Epsilon) && !BrileVan.CommonUtils.AlmostEquals(heightWarkTemp, -1, double.Epsilon))
                 {
-                    // Count is used even when its specified flag is off, unlike the per-material
-                    // report.
+                    // A part without a count is one piece, as in the per-material report.
                     area = widthWarkTemp 
-                            * heightWarkTemp * _wardrobeRawData.Data[i].Count;
+                            * heightWarkTemp * (_wardrobeRawData.Data[i].__CountSpecified ? _wardrobeRawData.Data[i].Count : 1);
                     // Converts mm2 to m2.
                     area /= 1000000;
                     sheet.Cells[_NEXTROW_POINTER._nextrow, 9] = area.ToString("N2"); 
