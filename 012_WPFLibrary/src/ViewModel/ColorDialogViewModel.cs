@@ -754,11 +754,11 @@ namespace WPFLibrary.ViewModel
                 result.ResultOK = true;
                 if (IsColorByLayer)
                 {
-                    result.IsNoColor = true;
+                    result.IsLayerColor = true;
                 }
                 else if (IsColorTheNoColor)
                 {
-                    result.IsLayerColor = true;
+                    result.IsNoColor = true;
                 }
                 else
                 {
