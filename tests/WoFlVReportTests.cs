@@ -99,6 +99,9 @@ namespace Tests
                 var keller = Ui.Rows(book, "W1___Nichtwohnr_ume").Single(r => r.Length > 1 && r[1].StartsWith("Keller"));
                 Assert.Equal("((2,00 x 4,00) - ((2,00 x 3,00))) x 0,5", keller[3]);
             }
+            var written = new xlsExport.xls(file);
+            Assert.Equal(xlsExport.xls.xlsErrorIndex, written.SetActiveSheet("W2"));
+            Assert.False(written.SetActiveCell("W2", 0, 0));
         }
 
         [Fact]

@@ -128,8 +128,12 @@ namespace xlsExport
         public int SetActiveSheet(string sheetName)
         {
             mActiveSheet = mDocument.GetSheet(sheetName);
-            mDocument.SetActiveSheet(mDocument.GetSheetIndex(mActiveSheet));
-            return mDocument.GetSheetIndex(mActiveSheet);
+            int index = mDocument.GetSheetIndex(mActiveSheet);
+            if (index != xlsErrorIndex)
+            {
+                mDocument.SetActiveSheet(index);
+            }
+            return index;
         }
 
         /// <summary>
