@@ -86,6 +86,26 @@ namespace Tests
         }
 
         [Fact]
+        public void ASteadyTransferLongerThanTheReceiveTimeoutIsReadWhole()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, _port);
+            listener.Start();
+            new Thread(() =>
+            {
+                using (var c = listener.AcceptTcpClient())
+                    for (int i = 0; i < 10; i++) { c.GetStream().WriteByte((byte)i); Thread.Sleep(100); }
+            }) { IsBackground = true }.Start();
+            using (var client = new System.Net.Sockets.TcpClient("127.0.0.1", _port))
+            {
+                var sock = client.Client;
+                sock.ReceiveTimeout = 500;   // half of the whole transfer, five times a pause
+                var stream = client.GetStream();
+                Assert.Equal(10, ALS.Extensions.NetworkStreamExtension.Read(ref stream, ref sock, new byte[10], 0, 10));
+            }
+            listener.Stop();
+        }
+
+        [Fact]
         public void NoFolderNoServerAndAWrongIdentifier()
         {
             Assert.Equal(-1, Upload(Path.Combine(Ui.TempDir(), "missing")));

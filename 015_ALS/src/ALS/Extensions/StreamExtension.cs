@@ -62,10 +62,10 @@ namespace ALS.Extensions
                 {
                     bytesRead = theNetworkStream.Read(buffer, offset, bytesLeft);
                     // Update our DataAvailable timeout timer
-                    if (0 == bytesRead)
+                    if (0 < bytesRead)
                     {
-                        // Resets the timeout clock only when a read returns zero bytes; reads that
-                        // deliver data do not reset it.
+                        // Each read that delivers data restarts the timeout clock, so the timeout
+                        // bounds a pause, not the whole transfer.
                         timer = System.DateTime.Now;
                     }
                 }
