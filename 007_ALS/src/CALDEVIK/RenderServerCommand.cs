@@ -419,7 +419,11 @@ namespace CALDEVIK
 			}
 			internal ReturnCodes ReciveGetProjectOptionsCommand()
 			{
-				RenderCommand.ProjectOptions options = _JobHandler.GetJobOptions(_Client.ProjectID);
+				// The server has no RenderClient: the options are those of the job assigned to the
+				// client that asks.
+				Job job;
+				string strProjectID = _JobHandler.IsJobAssigned(GetClientName(), out job) ? job.ProjectID : string.Empty;
+				RenderCommand.ProjectOptions options = _JobHandler.GetJobOptions(strProjectID);
 				String strProjectOptions = IO.XML.ObjectToString(options, typeof(RenderCommand.ProjectOptions), "JobOptions");
 				ReturnCodes ret = base.Send(strProjectOptions);
 				if (ret != ReturnCodes.OK) return ret;
