@@ -205,9 +205,8 @@ namespace WPFLibrary.Dialogs
                             case DownloadStatus.Downloading:
                                 {
                                     // Percent is computed as bytes*100/size in integer math, for
-                                    // example 512 of 2048 bytes gives 25. A size of 0 would divide
-                                    // by zero.
-                                    dispatcher.BeginInvoke(new Action(() => { progbar.UpdateProgressBar((progress.BytesDownloaded * 100) / file.size, "Downloading..."); }));
+                                    // example 512 of 2048 bytes gives 25; an empty file stays at 0.
+                                    dispatcher.BeginInvoke(new Action(() => { progbar.UpdateProgressBar(file.size > 0 ? (progress.BytesDownloaded * 100) / file.size : 0, "Downloading..."); }));
                                     break;
                                 }
                             case DownloadStatus.Completed:
@@ -381,15 +380,16 @@ namespace WPFLibrary.Dialogs
             }
         }
         /// <summary>
-        /// Percent uses the local file length, for example 300 of 1200 bytes gives 25. This runs
-        /// off the UI thread, so the progress bar is changed only through the dispatcher.
+        /// Percent uses the local file length, for example 300 of 1200 bytes gives 25; an empty file
+        /// stays at 0. This runs off the UI thread, so the progress bar is changed only through the
+        /// dispatcher.
         /// </summary>
         private void UploadProgressChanged(IUploadProgress progress, long size, WPFLibrary.Dialogs.ICloudDialogs.ProgressBar progbar, Dispatcher dispatcher)
         {
             switch (progress.Status)
             {
                 case UploadStatus.Uploading:
-                    dispatcher.BeginInvoke(new Action(() => { progbar.UpdateProgressBar((progress.BytesSent * 100) / size, "Uploading..."); }));
+                    dispatcher.BeginInvoke(new Action(() => { progbar.UpdateProgressBar(size > 0 ? (progress.BytesSent * 100) / size : 0, "Uploading..."); }));
                     break;
                 case UploadStatus.Completed:
                     dispatcher.BeginInvoke(new Action(() => { progbar.Close(); }));
