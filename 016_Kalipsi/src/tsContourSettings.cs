@@ -455,9 +455,7 @@ namespace Kalipsi {
 		/// does not recompute the distance.
 		/// </summary>
 		private void edDeltaChange(object sender, System.EventArgs e) {
-			double delta, height, factor;
-			if ( Double.TryParse( this.edDeltaNeighbor.Text, out delta ) && Double.TryParse( this.edHeightNeighbor.Text, out height ) && Double.TryParse( this.edFactorNeighbor.Text, out factor ) )
-				this.edDistanceNeighbor.Text = ( delta + height * factor ).ToString();
+			edDeltaChange();
 		}
         #endregion
         #region vegetation kontur kapcsolasok
